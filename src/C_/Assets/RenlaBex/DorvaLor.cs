@@ -1,0 +1,508 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+#pragma warning disable CS0612, CS0618, CS1591, CS8073, CS8604
+
+/// <summary>
+/// ProtoBuf serializer for garmetec.
+/// </summary>
+public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
+    #pragma warning disable CS0169
+
+    private static void Write(GarmeTec.ChallengeSaveData? obj, ProtoWriter state) {
+        if (obj is null || !(((object)obj.GetType()) == typeof(GarmeTec.ChallengeSaveData))) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GarmeTec.ChallengeSaveData), obj.GetType());
+        }
+        int _Version = obj.Version;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, state);
+        ProtoWriter.WriteInt32(_Version, state);
+        GarmeTec.DungeonData _DungeonData = obj.DungeonData;
+        if(_DungeonData is null) {}
+        else
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, state); var tok = ProtoWriter.StartSubItem(_DungeonData, state);
+            Write(_DungeonData, state); ProtoWriter.EndSubItem(tok, state);
+        }
+        float _Timer = obj.Timer;
+        ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, state);
+        ProtoWriter.WriteSingle(_Timer, state);
+        GarmeTec.CardData _CampfireCardData = obj.CampfireCardData;
+        if(_CampfireCardData is null) {}
+        else
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.String, state); var tok = ProtoWriter.StartSubItem(_CampfireCardData, state);
+            Write(_CampfireCardData, state); ProtoWriter.EndSubItem(tok, state);
+        }
+        List<GarmeTec.ObjectiveChannelData> _ObjectiveChannelData = obj.ObjectiveChannelData;
+        if(_ObjectiveChannelData is null) {}
+        else
+        {
+            List<GarmeTec.ObjectiveChannelData> channels = _ObjectiveChannelData;
+            {
+                foreach(GarmeTec.ObjectiveChannelData channel in channels)
+                {
+                    ProtoWriter.WriteFieldHeader(5, WireType.String, state); var tok = ProtoWriter.StartSubItem(channel, state);
+                    Write(channel, state); ProtoWriter.EndSubItem(tok, state);
+                }
+            }
+        }
+        GarmeTec.AdventureData _AdventureData = obj.AdventureData;
+        if(_AdventureData is null) {}
+        else
+        {
+            ProtoWriter.WriteFieldHeader(6, WireType.String, state); var tok = ProtoWriter.StartSubItem(_AdventureData, state);
+            Write(_AdventureData, state); ProtoWriter.EndSubItem(tok, state);
+        }
+        string _ChallengeSet = obj.ChallengeSet;
+        if(_ChallengeSet is null) {}
+        else
+        {
+            ProtoWriter.WriteFieldHeader(7, WireType.String, state);
+            ProtoWriter.WriteString(_ChallengeSet, state);
+        }
+        GarmeTec.AdventuresTrackingData _AdventuresTrackingData = obj.AdventuresTrackingData;
+        if(_AdventuresTrackingData is null) {}
+        else
+        {
+            ProtoWriter.WriteFieldHeader(9, WireType.String, state); var tok = ProtoWriter.StartSubItem(_AdventuresTrackingData, state);
+            Write(_AdventuresTrackingData, state); ProtoWriter.EndSubItem(tok, state);
+        }
+        System.DateTime _StartTime = obj.StartTime;
+        ProtoWriter.WriteFieldHeader(10, WireType.String, state);
+        BclHelpers.WriteDateTime(_StartTime, state);
+        GarmeTec.ShopData _ShopData = obj.ShopData;
+        if(_ShopData is null) {}
+        else
+        {
+            ProtoWriter.WriteFieldHeader(11, WireType.String, state); var tok = ProtoWriter.StartSubItem(_ShopData, state);
+            Write(_ShopData, state); ProtoWriter.EndSubItem(tok, state);
+        }
+        List<GarmeTec.FactionRuleChangeData> _FactionRuleChangeData = obj.FactionRuleChangeData;
+        if(_FactionRuleChangeData is null) {}
+        else
+        {
+            List<GarmeTec.FactionRuleChangeData> ruleChanges = _FactionRuleChangeData;
+            {
+                foreach(GarmeTec.FactionRuleChangeData ruleChange in ruleChanges)
+                {
+                    ProtoWriter.WriteFieldHeader(12, WireType.String, state); var tok = ProtoWriter.StartSubItem(ruleChange, state);
+                    Write(ruleChange, state); ProtoWriter.EndSubItem(tok, state);
+                }
+            }
+        }
+        int _EnvironmentStateType = obj.EnvironmentStateType;
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, state);
+        ProtoWriter.WriteInt32(_EnvironmentStateType, state);
+        GarmeTec.BlackboardData _BlackboardData = obj.BlackboardData;
+        if(_BlackboardData is null) {}
+        else
+        {
+            ProtoWriter.WriteFieldHeader(14, WireType.String, state); var tok = ProtoWriter.StartSubItem(_BlackboardData, state);
+            Write(_BlackboardData, state); ProtoWriter.EndSubItem(tok, state);
+        }
+        int _DisableCampfire = obj.DisableCampfire;
+        ProtoWriter.WriteFieldHeader(15, WireType.Variant, state);
+        ProtoWriter.WriteInt32(_DisableCampfire, state);
+        bool _BlockCampfireAccess = obj.BlockCampfireAccess;
+        ProtoWriter.WriteFieldHeader(16, WireType.Variant, state);
+        ProtoWriter.WriteBoolean(_BlockCampfireAccess, state);
+    }
+
+    #pragma warning restore CS0169
+
+    private static GarmeTec.ChallengeSaveData Read(GarmeTec.ChallengeSaveData? obj, ProtoReader state) {
+        int num;
+        while ((num = state.ReadFieldHeader()) > 0) {
+            switch (num) {
+                case 1:
+                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
+                    obj.Version = state.ReadInt32();
+                    continue;
+                case 2:
+                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
+                    GarmeTec.ChallengeSaveData dungeonOwner = obj; if(dungeonOwner is null) {} else { 
+                    GarmeTec.DungeonData currentDungeon = obj.DungeonData;
+                    var tok = ProtoReader.StartSubItem(state);
+                    GarmeTec.DungeonData readDungeon;
+                    readDungeon = Read(currentDungeon, state); ProtoReader.EndSubItem(tok, state);
+
+                    if(readDungeon is null) {} else { dungeonOwner.DungeonData = readDungeon; } }
+                    continue;
+                case 3:
+                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
+                    obj.Timer = state.ReadSingle();
+                    continue;
+                case 4:
+                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
+                    GarmeTec.ChallengeSaveData cardOwner = obj; if(cardOwner is null) {} else { 
+                    GarmeTec.CardData currentCard = obj.CampfireCardData;
+                    var tok = ProtoReader.StartSubItem(state);
+                    GarmeTec.CardData readCard;
+                    readCard = Read(currentCard, state); ProtoReader.EndSubItem(tok, state);
+
+                    if(readCard is null) {} else { cardOwner.CampfireCardData = readCard; } }
+                    continue;
+                case 5:
+                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
+                    GarmeTec.ChallengeSaveData channelOwner = obj; if(channelOwner is null) {} else { 
+                    List<GarmeTec.ObjectiveChannelData> channels = channelOwner.ObjectiveChannelData, originalChannels = channels;
+                    if(channels is null) { channels = new List<GarmeTec.ObjectiveChannelData>(); }
+                    int fieldNumber = state.FieldNumber;
+                    do { List<GarmeTec.ObjectiveChannelData> channelList = channels;
+                        var tok = ProtoReader.StartSubItem(state); GarmeTec.ObjectiveChannelData channel = Read(default(GarmeTec.ObjectiveChannelData), state) ; ProtoReader.EndSubItem(tok, state); channelList.Add(channel);
+                    } while (state.TryReadFieldHeader(fieldNumber));
+                    object replacedChannels = (channels != originalChannels) ? channels : null;
+                    if (replacedChannels is null) {} else { channelOwner.ObjectiveChannelData = channels; } }
+                    continue;
+                case 6:
+                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
+                    GarmeTec.ChallengeSaveData adventureOwner = obj; if(adventureOwner is null) {} else { 
+                    GarmeTec.AdventureData currentAdventure = obj.AdventureData;
+                    var tok = ProtoReader.StartSubItem(state);
+                    GarmeTec.AdventureData readAdventure;
+                    readAdventure = Read(currentAdventure, state); ProtoReader.EndSubItem(tok, state);
+
+                    if(readAdventure is null) {} else { adventureOwner.AdventureData = readAdventure; } }
+                    continue;
+                case 7:
+                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
+                    GarmeTec.ChallengeSaveData setOwner = obj; if(setOwner is null) {} else { 
+                    string challengeSet = state.ReadString();
+                    if(challengeSet is null) {} else { setOwner.ChallengeSet = challengeSet; } }
+                    continue;
+                case 9:
+                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
+                    GarmeTec.ChallengeSaveData trackingOwner = obj; if(trackingOwner is null) {} else { 
+                    GarmeTec.AdventuresTrackingData currentTracking = obj.AdventuresTrackingData;
+                    var tok = ProtoReader.StartSubItem(state);
+                    GarmeTec.AdventuresTrackingData readTracking;
+                    readTracking = Read(currentTracking, state); ProtoReader.EndSubItem(tok, state);
+
+                    if(readTracking is null) {} else { trackingOwner.AdventuresTrackingData = readTracking; } }
+                    continue;
+                case 10:
+                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
+                    obj.StartTime = BclHelpers.ReadDateTime(state);
+                    continue;
+                case 11:
+                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
+                    GarmeTec.ChallengeSaveData shopOwner = obj; if(shopOwner is null) {} else { 
+                    GarmeTec.ShopData currentShop = obj.ShopData;
+                    var tok = ProtoReader.StartSubItem(state);
+                    GarmeTec.ShopData readShop;
+                    readShop = Read(currentShop, state); ProtoReader.EndSubItem(tok, state);
+
+                    if(readShop is null) {} else { shopOwner.ShopData = readShop; } }
+                    continue;
+                case 12:
+                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
+                    GarmeTec.ChallengeSaveData ruleOwner = obj; if(ruleOwner is null) {} else { 
+                    List<GarmeTec.FactionRuleChangeData> ruleChanges = ruleOwner.FactionRuleChangeData, originalRuleChanges = ruleChanges;
+                    if(ruleChanges is null) { ruleChanges = new List<GarmeTec.FactionRuleChangeData>(); }
+                    int fieldNumber = state.FieldNumber;
+                    do { List<GarmeTec.FactionRuleChangeData> ruleList = ruleChanges;
+                        var tok = ProtoReader.StartSubItem(state); GarmeTec.FactionRuleChangeData ruleChange = Read(default(GarmeTec.FactionRuleChangeData), state) ; ProtoReader.EndSubItem(tok, state); ruleList.Add(ruleChange);
+                    } while (state.TryReadFieldHeader(fieldNumber));
+                    object replacedRuleChanges = (ruleChanges != originalRuleChanges) ? ruleChanges : null;
+                    if (replacedRuleChanges is null) {} else { ruleOwner.FactionRuleChangeData = ruleChanges; } }
+                    continue;
+                case 13:
+                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
+                    obj.EnvironmentStateType = state.ReadInt32();
+                    continue;
+                case 14:
+                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
+                    GarmeTec.ChallengeSaveData blackboardOwner = obj; if(blackboardOwner is null) {} else { 
+                    GarmeTec.BlackboardData currentBlackboard = obj.BlackboardData;
+                    var tok = ProtoReader.StartSubItem(state);
+                    GarmeTec.BlackboardData readBlackboard;
+                    readBlackboard = Read(currentBlackboard, state); ProtoReader.EndSubItem(tok, state);
+
+                    if(readBlackboard is null) {} else { blackboardOwner.BlackboardData = readBlackboard; } }
+                    continue;
+                case 15:
+                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
+                    obj.DisableCampfire = state.ReadInt32();
+                    continue;
+                case 16:
+                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
+                    obj.BlockCampfireAccess = state.ReadBoolean();
+                    continue;
+                default:
+                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
+                    state.SkipField();
+                    continue;
+            }
+        }
+        if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
+        return obj;
+    }
+
+    #pragma warning disable CS0169
+
+    private static void Write(GarmeTec.ChallengeStatsData? obj, ProtoWriter state) {
+        if (obj is null || !(((object)obj.GetType()) == typeof(GarmeTec.ChallengeStatsData))) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GarmeTec.ChallengeStatsData), obj.GetType());
+        }
+        List<GarmeTec.CombatStatsData> _CombatStatsData = obj.CombatStatsData;
+        if(_CombatStatsData is null) {}
+        else
+        {
+            List<GarmeTec.CombatStatsData> combatStats = _CombatStatsData;
+            {
+                foreach(GarmeTec.CombatStatsData stats in combatStats)
+                {
+                    ProtoWriter.WriteFieldHeader(1, WireType.String, state); var tok = ProtoWriter.StartSubItem(stats, state);
+                    Write(stats, state); ProtoWriter.EndSubItem(tok, state);
+                }
+            }
+        }
+    }
+
+    #pragma warning restore CS0169
+
+    private static GarmeTec.ChallengeStatsData Read(GarmeTec.ChallengeStatsData? obj, ProtoReader state) {
+        int num;
+        while ((num = state.ReadFieldHeader()) > 0) {
+            switch (num) {
+                case 1:
+                    if (obj is null) { obj = new GarmeTec.ChallengeStatsData(); ProtoReader.NoteObject(obj, state); }
+                    GarmeTec.ChallengeStatsData statsOwner = obj; if(statsOwner is null) {} else { 
+                    List<GarmeTec.CombatStatsData> statsList = statsOwner.CombatStatsData, originalStatsList = statsList;
+                    if(statsList is null) { statsList = new List<GarmeTec.CombatStatsData>(); }
+                    int fieldNumber = state.FieldNumber;
+                    do { List<GarmeTec.CombatStatsData> targetList = statsList;
+                        var tok = ProtoReader.StartSubItem(state); GarmeTec.CombatStatsData stats = Read(default(GarmeTec.CombatStatsData), state) ; ProtoReader.EndSubItem(tok, state); targetList.Add(stats);
+                    } while (state.TryReadFieldHeader(fieldNumber));
+                    object replacedStatsList = (statsList != originalStatsList) ? statsList : null;
+                    if (replacedStatsList is null) {} else { statsOwner.CombatStatsData = statsList; } }
+                    continue;
+                default:
+                    if (obj is null) { obj = new GarmeTec.ChallengeStatsData(); ProtoReader.NoteObject(obj, state); }
+                    state.SkipField();
+                    continue;
+            }
+        }
+        if (obj is null) { obj = new GarmeTec.ChallengeStatsData(); ProtoReader.NoteObject(obj, state); }
+        return obj;
+    }
+
+    #pragma warning disable CS0169
+
+    private static void Write(GarmeTec.CombatStatsData? obj, ProtoWriter state) {
+        if (obj is null || !(((object)obj.GetType()) == typeof(GarmeTec.CombatStatsData))) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GarmeTec.CombatStatsData), obj.GetType());
+        }
+        float _PlayerTotalDamage = obj.PlayerTotalDamage;
+        ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, state);
+        ProtoWriter.WriteSingle(_PlayerTotalDamage, state);
+        int _PlayerWeaponAbilityUse = obj.PlayerWeaponAbilityUse;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, state);
+        ProtoWriter.WriteInt32(_PlayerWeaponAbilityUse, state);
+        int _PlayerArtifactAbilityUse = obj.PlayerArtifactAbilityUse;
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, state);
+        ProtoWriter.WriteInt32(_PlayerArtifactAbilityUse, state);
+        List<int> _PlayerProneFinisher = obj.PlayerProneFinisher;
+        if(_PlayerProneFinisher is null) {}
+        else
+        {
+            List<int> values = _PlayerProneFinisher;
+            {
+                foreach(int value in values)
+                {
+                    ProtoWriter.WriteFieldHeader(4, WireType.Variant, state);
+                    ProtoWriter.WriteInt32(value, state);
+                }
+            }
+        }
+        List<int> _PlayerFlurryFinisher = obj.PlayerFlurryFinisher;
+        if(_PlayerFlurryFinisher is null) {}
+        else
+        {
+            List<int> values = _PlayerFlurryFinisher;
+            {
+                foreach(int value in values)
+                {
+                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, state);
+                    ProtoWriter.WriteInt32(value, state);
+                }
+            }
+        }
+        int _EnemyAISpawned = obj.EnemyAISpawned;
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, state);
+        ProtoWriter.WriteInt32(_EnemyAISpawned, state);
+        List<int> _EnemyAIKilled = obj.EnemyAIKilled;
+        if(_EnemyAIKilled is null) {}
+        else
+        {
+            List<int> values = _EnemyAIKilled;
+            {
+                foreach(int value in values)
+                {
+                    ProtoWriter.WriteFieldHeader(7, WireType.Variant, state);
+                    ProtoWriter.WriteInt32(value, state);
+                }
+            }
+        }
+        int _FriendlyAISpawned = obj.FriendlyAISpawned;
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, state);
+        ProtoWriter.WriteInt32(_FriendlyAISpawned, state);
+        List<int> _FriendlyAIKilled = obj.FriendlyAIKilled;
+        if(_FriendlyAIKilled is null) {}
+        else
+        {
+            List<int> values = _FriendlyAIKilled;
+            {
+                foreach(int value in values)
+                {
+                    ProtoWriter.WriteFieldHeader(9, WireType.Variant, state);
+                    ProtoWriter.WriteInt32(value, state);
+                }
+            }
+        }
+        int _EnemyCreatureTypes = obj.EnemyCreatureTypes;
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, state);
+        ProtoWriter.WriteInt32(_EnemyCreatureTypes, state);
+        List<int> _PlayerRiposte = obj.PlayerRiposte;
+        if(_PlayerRiposte is null) {}
+        else
+        {
+            List<int> values = _PlayerRiposte;
+            {
+                foreach(int value in values)
+                {
+                    ProtoWriter.WriteFieldHeader(11, WireType.Variant, state);
+                    ProtoWriter.WriteInt32(value, state);
+                }
+            }
+        }
+        List<int> _PlayerBlockBash = obj.PlayerBlockBash;
+        if(_PlayerBlockBash is null) {}
+        else
+        {
+            List<int> values = _PlayerBlockBash;
+            {
+                foreach(int value in values)
+                {
+                    ProtoWriter.WriteFieldHeader(12, WireType.Variant, state);
+                    ProtoWriter.WriteInt32(value, state);
+                }
+            }
+        }
+        List<int> _PlayerArmourBreak = obj.PlayerArmourBreak;
+        if(_PlayerArmourBreak is null) {}
+        else
+        {
+            List<int> values = _PlayerArmourBreak;
+            {
+                foreach(int value in values)
+                {
+                    ProtoWriter.WriteFieldHeader(13, WireType.Variant, state);
+                    ProtoWriter.WriteInt32(value, state);
+                }
+            }
+        }
+        List<int> _PlayerHitBy = obj.PlayerHitBy;
+        if(_PlayerHitBy is null) {}
+        else
+        {
+            List<int> values = _PlayerHitBy;
+            {
+                foreach(int value in values)
+                {
+                    ProtoWriter.WriteFieldHeader(14, WireType.Variant, state);
+                    ProtoWriter.WriteInt32(value, state);
+                }
+            }
+        }
+        List<int> _PlayerCounter = obj.PlayerCounter;
+        if(_PlayerCounter is null) {}
+        else
+        {
+            List<int> values = _PlayerCounter;
+            {
+                foreach(int value in values)
+                {
+                    ProtoWriter.WriteFieldHeader(15, WireType.Variant, state);
+                    ProtoWriter.WriteInt32(value, state);
+                }
+            }
+        }
+        List<int> _PlayerReflect = obj.PlayerReflect;
+        if(_PlayerReflect is null) {}
+        else
+        {
+            List<int> values = _PlayerReflect;
+            {
+                foreach(int value in values)
+                {
+                    ProtoWriter.WriteFieldHeader(16, WireType.Variant, state);
+                    ProtoWriter.WriteInt32(value, state);
+                }
+            }
+        }
+        Dictionary<string, List<int>> _ItemKillTally = obj.ItemKillTally;
+        if(_ItemKillTally is null) {}
+        else
+        {
+            Dictionary<string, List<int>> tallies = _ItemKillTally;
+            {
+                foreach(KeyValuePair<string, List<int>> tally in tallies)
+                {
+                    ProtoWriter.WriteFieldHeader(17, WireType.String, state); var tok = ProtoWriter.StartSubItem(null, state);
+                    Write(tally, state); ProtoWriter.EndSubItem(tok, state);
+                }
+            }
+        }
+        Dictionary<string, List<int>> _ItemHitTally = obj.ItemHitTally;
+        if(_ItemHitTally is null) {}
+        else
+        {
+            Dictionary<string, List<int>> tallies = _ItemHitTally;
+            {
+                foreach(KeyValuePair<string, List<int>> tally in tallies)
+                {
+                    ProtoWriter.WriteFieldHeader(18, WireType.String, state); var tok = ProtoWriter.StartSubItem(null, state);
+                    Write(tally, state); ProtoWriter.EndSubItem(tok, state);
+                }
+            }
+        }
+        bool _WasTrapLevel = obj.WasTrapLevel;
+        ProtoWriter.WriteFieldHeader(19, WireType.Variant, state);
+        ProtoWriter.WriteBoolean(_WasTrapLevel, state);
+        int _CompanionAbilityUse = obj.CompanionAbilityUse;
+        ProtoWriter.WriteFieldHeader(20, WireType.Variant, state);
+        ProtoWriter.WriteInt32(_CompanionAbilityUse, state);
+        List<int> _CompanionProneFinisher = obj.CompanionProneFinisher;
+        if(_CompanionProneFinisher is null) {}
+        else
+        {
+            List<int> values = _CompanionProneFinisher;
+            {
+                foreach(int value in values)
+                {
+                    ProtoWriter.WriteFieldHeader(21, WireType.Variant, state);
+                    ProtoWriter.WriteInt32(value, state);
+                }
+            }
+        }
+        int _NumPoisonStacks = obj.NumPoisonStacks;
+        ProtoWriter.WriteFieldHeader(22, WireType.Variant, state);
+        ProtoWriter.WriteInt32(_NumPoisonStacks, state);
+        List<int> _PlayerChargedBash = obj.PlayerChargedBash;
+        if(_PlayerChargedBash is null) {}
+        else
+        {
+            List<int> values = _PlayerChargedBash;
+            {
+                foreach(int value in values)
+                {
+                    ProtoWriter.WriteFieldHeader(23, WireType.Variant, state);
+                    ProtoWriter.WriteInt32(value, state);
+                }
+            }
+        }
+    }
+}
