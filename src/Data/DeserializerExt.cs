@@ -1,27 +1,10 @@
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using Object = UnityEngine.Object;
 
-using Debug = UnityEngine.Debug;
 
-using Fentera.Adventures;
-using Fentera.DataConversion;
-using Fentera.Databases;
-using Fentera.Abilities;
-using Fentera.Reactions;
-using Fentera.Modifications;
-using Fentera.Modifications.Actions;
-using Fentera.ResourceLoads;
-using Fentera.StatusEffects;
-using Fentera.StatusEffects.StatusEffectsModifiers;
-using Fentera.Telemetries;
-using Fentera.Telemetries.TelemetryDataSets;
-using Fentera.Utilities;
 using ProtoBuf.Meta;
 
-namespace GarmeTec
-{
 	public sealed partial class DorvaLor : TypeModel
 	{
 		
@@ -534,4 +517,3 @@ namespace GarmeTec
 
     };
 
-}

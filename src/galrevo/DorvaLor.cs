@@ -2,7 +2,6 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Collections.Generic;
-using GarmeTec = GarmeTec;
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
 public sealed partial class DorvaLor : TypeModel {
     public DorvaLor() {
@@ -174,17 +173,17 @@ public sealed partial class DorvaLor : TypeModel {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
             ProtoWriter.WriteString(s1, dest);
         }
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(obj.Pinned, dest);
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.Difficulty, dest);
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.ScoreValue, dest);
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(obj.InstantiatedOnDemand, dest);
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(obj.Hidden, dest);
-        ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(obj.Locked, dest);
         var tmp0 = obj.BlackboardData;
         if(tmp0 != null) {
@@ -193,9 +192,9 @@ public sealed partial class DorvaLor : TypeModel {
             Write(tmp0, dest);
             ProtoWriter.EndSubItem(token0, dest);
         }
-        ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(obj.MapAppendage, dest);
-        ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(obj.Default, dest);
         var tmp1 = obj.SortMethodData;
         if(tmp1 != null) {
@@ -211,25 +210,25 @@ public sealed partial class DorvaLor : TypeModel {
             Write(tmp2, dest);
             ProtoWriter.EndSubItem(token0, dest);
         }
-        ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.OverrideRarity, dest);
-        ProtoWriter.WriteFieldHeader(23, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(obj.ResetOverrideOnDiscard, dest);
         string s2 = obj.MarkId;
         if(s2 != null) {
             ProtoWriter.WriteFieldHeader(24, WireType.String, dest);
             ProtoWriter.WriteString(s2, dest);
         }
-        ProtoWriter.WriteFieldHeader(25, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.ModifiedScoreValue, dest);
         string s3 = obj.Title;
         if(s3 != null) {
             ProtoWriter.WriteFieldHeader(26, WireType.String, dest);
             ProtoWriter.WriteString(s3, dest);
         }
-        ProtoWriter.WriteFieldHeader(27, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.Version, dest);
-        ProtoWriter.WriteFieldHeader(28, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.InternalVersion, dest);
     }
     private static GarmeTec.CardData Read(GarmeTec.CardData obj, ProtoReader source) {
@@ -395,19 +394,19 @@ public sealed partial class DorvaLor : TypeModel {
 
     private static void Write(GarmeTec.EncounterCardData obj, ProtoWriter dest) {
         if(obj.GetType() != typeof(GarmeTec.EncounterCardData)) ThrowUnexpectedSubtype(typeof(GarmeTec.EncounterCardData), obj.GetType());
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.ActivationCount, dest);
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(obj.Revealed, dest);
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(obj.Repeatable, dest);
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(obj.HideToken, dest);
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(obj.IsAdvancementCard, dest);
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(obj.HideShard, dest);
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(obj.DiscardOnComplete, dest);
     }
 }

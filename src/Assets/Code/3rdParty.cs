@@ -69,7 +69,7 @@ using ProtoBuf.Meta;
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::GarmeTec.TokenInstanceData), value.GetType());
             }
             int bowlIndex = value.BowlIndex;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(bowlIndex, dest);
         }
 
@@ -216,7 +216,7 @@ using ProtoBuf.Meta;
                 ProtoWriter.EndSubItem(token2, dest);
             }
             int difficulty = value.Difficulty;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(difficulty, dest);
             List<string> dealerCards = value.DealerCards;
             if (dealerCards != null)
@@ -411,7 +411,7 @@ using ProtoBuf.Meta;
                 ProtoWriter.EndSubItem(token, dest);
             }
             int difficulty = value.Difficulty;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(difficulty, dest);
         }
 
@@ -499,7 +499,7 @@ using ProtoBuf.Meta;
                 ProtoWriter.WriteString(clipId, dest);
             }
             int index = value.Index;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(index, dest);
         }
 
@@ -571,7 +571,7 @@ using ProtoBuf.Meta;
                 List<int> list = value;
                 foreach (int item in list)
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(item, dest);
                 }
             }
@@ -613,7 +613,7 @@ using ProtoBuf.Meta;
                             else
                             {
                                 SubItemToken token = ProtoReader.StartSubItem(source);
-                                while (ProtoReader.HasSubValue(WireType.Varint, source))
+                                while (ProtoReader.HasSubValue(WireType.Variant, source))
                                 {
                                     list.Add(source.ReadInt32());
                                 }
@@ -642,7 +642,7 @@ using ProtoBuf.Meta;
                 ProtoWriter.WriteString(key, dest);
             }
             int value = kvp.Value;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(value, dest);
         }
 
@@ -940,7 +940,7 @@ using ProtoBuf.Meta;
         private static void Write(KeyValuePair<int, List<global::GarmeTec.ScoreItemData>> kvp, ProtoWriter dest)
         {
             int key = kvp.Key;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(key, dest);
             List<global::GarmeTec.ScoreItemData> value = kvp.Value;
             if (value != null)

@@ -85,10 +85,10 @@ public sealed partial class DorvaLor : TypeModel {
 			ProtoWriter.EndSubItem(subItemToken, dest);
 		}
 		int disabledCounter = companionCard.DisabledCounter;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(disabledCounter, dest);
 		int disabledSteps = companionCard.DisabledSteps;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(disabledSteps, dest);
 	}
 	
@@ -146,7 +146,7 @@ public sealed partial class DorvaLor : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(GarmeTec.AdventureData), adventureData.GetType());
 		}
 		int levelIndex = adventureData.LevelIndex;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(levelIndex, dest);
 		List<string> mapLayoutSets = adventureData.MapLayoutSets;
 		if (mapLayoutSets != null) {
@@ -421,7 +421,7 @@ public sealed partial class DorvaLor : TypeModel {
 			}
 		}
 		int refusedOptionalTrials = adventuresTrackingData.RefusedOptionalTrials;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(refusedOptionalTrials, dest);
 	}
 	
@@ -483,7 +483,7 @@ public sealed partial class DorvaLor : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(GarmeTec.AdventureTrackingData), adventureTrackingData.GetType());
 		}
 		int completedOptionalTrialsCount = adventureTrackingData.CompletedOptionalTrialsCount;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(completedOptionalTrialsCount, dest);
 	}
 	
@@ -632,13 +632,13 @@ public sealed partial class DorvaLor : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(GarmeTec.AnalyticsRewardDeckData), analyticsRewardDeckData.GetType());
 		}
 		int blessingCount = analyticsRewardDeckData.BlessingCount;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(blessingCount, dest);
 		int encounterCount = analyticsRewardDeckData.EncounterCount;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(encounterCount, dest);
 		int equipmentCount = analyticsRewardDeckData.EquipmentCount;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(equipmentCount, dest);
 	}
 	
@@ -693,7 +693,7 @@ public sealed partial class DorvaLor : TypeModel {
 			ProtoWriter.WriteString(id, dest);
 		}
 		int count = analyticsTrialOutcomeData.Count;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(count, dest);
 	}
 }

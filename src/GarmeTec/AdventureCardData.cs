@@ -1,0 +1,7 @@
+namespace GarmeTec
+{
+	public class AdventureCardData : TrialCardData
+	{
+		public AdventureData AdventureData;
+	}
+}

@@ -1,0 +1,7 @@
+namespace GarmeTec
+{
+	public class AdventureTrackingData
+	{
+		public int CompletedOptionalTrialsCount;
+	}
+}

@@ -1,0 +1,8 @@
+namespace GarmeTec
+{
+	public class AnalyticsTrialOutcomeData
+	{
+		public string Id;
+		public int Count;
+	}
+}

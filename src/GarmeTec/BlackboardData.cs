@@ -1,0 +1,8 @@
+namespace GarmeTec
+{
+	public class BlackboardData
+	{
+		public string JSON;
+		public int Changes;
+	}
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace GarmeTec
+{
+	public class BossSaveData
+	{
+		public List<BossCreatureSaveData> CreatureSaveData;
+		public string TwitchBossName;
+	}
+}

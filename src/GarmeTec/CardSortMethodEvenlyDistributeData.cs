@@ -1,0 +1,8 @@
+namespace GarmeTec
+{
+	public class CardSortMethodEvenlyDistributeData : CardSortMethodData
+	{
+		public string GroupId;
+		public bool Random;
+	}
+}

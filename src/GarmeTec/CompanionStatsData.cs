@@ -1,0 +1,8 @@
+namespace GarmeTec
+{
+	public class CompanionStatsData
+	{
+		public float Health;
+		public float MaxHealth;
+	}
+}

@@ -1,0 +1,7 @@
+namespace GarmeTec
+{
+	public class CounterMetaModifierData
+	{
+		public int Counter;
+	}
+}

@@ -1,0 +1,8 @@
+namespace GarmeTec
+{
+	public class DungeonLevelData
+	{
+		public MapLayoutData MapLayoutData;
+		public CardData ExitCardPrefabData;
+	}
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace GarmeTec
+{
+	public class DungeonSizeFitComboData
+	{
+		public List<int> Sizes;
+	}
+}

@@ -1,0 +1,8 @@
+namespace GarmeTec
+{
+	public class EquipmentData
+	{
+		public string Id;
+		public int Count;
+	}
+}

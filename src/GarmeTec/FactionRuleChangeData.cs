@@ -1,0 +1,8 @@
+namespace GarmeTec
+{
+	public class FactionRuleChangeData
+	{
+		public int Faction;
+		public int Index;
+	}
+}

@@ -1,0 +1,9 @@
+namespace GarmeTec
+{
+	public class MapWallData
+	{
+		public bool HasWall;
+		public bool Visible;
+		public string WallModel;
+	}
+}

@@ -1,0 +1,7 @@
+namespace GarmeTec
+{
+	public class ModData
+	{
+		public string Name;
+	}
+}

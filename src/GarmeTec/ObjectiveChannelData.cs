@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace GarmeTec
+{
+	public class ObjectiveChannelData
+	{
+		public int Index;
+		public List<ObjectiveData> ObjectiveData;
+	}
+}

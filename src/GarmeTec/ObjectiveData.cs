@@ -1,0 +1,7 @@
+namespace GarmeTec
+{
+	public class ObjectiveData
+	{
+		public int State;
+	}
+}

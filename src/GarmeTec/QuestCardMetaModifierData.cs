@@ -1,0 +1,6 @@
+namespace GarmeTec
+{
+	public class QuestCardMetaModifierData
+	{
+	}
+}

@@ -1,0 +1,8 @@
+namespace GarmeTec
+{
+	public class RuleChangeData
+	{
+		public string Id;
+		public string InstanceId;
+	}
+}

@@ -1,0 +1,8 @@
+namespace GarmeTec
+{
+	public class ScoreItemData
+	{
+		public string CardId;
+		public int Score;
+	}
+}

@@ -1,0 +1,8 @@
+namespace GarmeTec
+{
+	public class SuitData
+	{
+		public CardData CardData;
+		public int CreatureType;
+	}
+}

@@ -1,0 +1,7 @@
+namespace GarmeTec
+{
+	public class TokenInstanceData
+	{
+		public int BowlIndex;
+	}
+}

@@ -1,0 +1,8 @@
+namespace GarmeTec
+{
+	public class TokenOwnerData
+	{
+		public string Id;
+		public TokenInstanceData TokenInstanceData;
+	}
+}

@@ -1,0 +1,7 @@
+namespace GarmeTec
+{
+	public class TrialCardData : CardData
+	{
+		public TrialData TrialData;
+	}
+}

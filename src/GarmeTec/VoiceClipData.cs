@@ -1,0 +1,8 @@
+namespace GarmeTec
+{
+	public class VoiceClipData
+	{
+		public string ClipId;
+		public int Index;
+	}
+}
