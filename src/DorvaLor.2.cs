@@ -833,4 +833,79 @@ public sealed partial class DorvaLor : TypeModel
         ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(warpaintColourSet, dest);
     }
+
+    private static CustomisationData Read(CustomisationData value, ProtoReader source)
+    {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            if (value == null)
+            {
+                CustomisationData created = new CustomisationData();
+                ProtoReader.NoteObject(created, source);
+                value = created;
+            }
+            switch (fieldNumber)
+            {
+                case 1:
+                    value.Gender = source.ReadInt32();
+                    break;
+                case 2:
+                    value.Ethnicity = source.ReadInt32();
+                    break;
+                case 3:
+                    value.Style = source.ReadInt32();
+                    break;
+                case 4:
+                    value.Sigil = source.ReadInt32();
+                    break;
+                case 5:
+                    value.Colour = source.ReadInt32();
+                    break;
+                case 7:
+                    value.HairColour = source.ReadInt32();
+                    break;
+                case 8:
+                    value.GenderSet = source.ReadBoolean();
+                    break;
+                case 9:
+                    value.EthnicitySet = source.ReadBoolean();
+                    break;
+                case 10:
+                    value.StyleSet = source.ReadBoolean();
+                    break;
+                case 11:
+                    value.SigilSet = source.ReadBoolean();
+                    break;
+                case 12:
+                    value.ColourSet = source.ReadBoolean();
+                    break;
+                case 13:
+                    value.HairColourSet = source.ReadBoolean();
+                    break;
+                case 14:
+                    value.Warpaint = source.ReadInt32();
+                    break;
+                case 15:
+                    value.WarpaintSet = source.ReadBoolean();
+                    break;
+                case 16:
+                    value.WarpaintColour = source.ReadInt32();
+                    break;
+                case 17:
+                    value.WarpaintColourSet = source.ReadBoolean();
+                    break;
+                default:
+                    source.SkipField();
+                    break;
+            }
+        }
+        if (value == null)
+        {
+            CustomisationData customisationData = new CustomisationData();
+            ProtoReader.NoteObject(customisationData, source);
+            value = customisationData;
+        }
+        return value;
+    }
 }

@@ -829,6 +829,57 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel
 		return value;
 	}
 
+	private static void Write(global::GarmeTec.DeckData deckData, global::ProtoBuf.ProtoWriter writer)
+	{
+		if (deckData.GetType() != typeof(global::GarmeTec.DeckData))
+		{
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GarmeTec.DeckData), deckData.GetType());
+		}
+		global::System.Collections.Generic.List<global::GarmeTec.CardData>[] decks = new global::System.Collections.Generic.List<global::GarmeTec.CardData>[]
+		{
+			deckData.EncounterDeck,
+			deckData.MonsterDeck,
+			deckData.EquipmentDeck,
+			deckData.BlessingDeck,
+			deckData.CurseDeck,
+			deckData.SupplyDeck,
+			deckData.PainDeck,
+			deckData.EncounterDiscardDeck,
+			deckData.MonsterDiscardDeck,
+			deckData.EquipmentDiscardDeck,
+			deckData.BlessingDiscardDeck,
+			deckData.CurseDiscardDeck,
+			deckData.SupplyDiscardDeck,
+			deckData.PainDiscardDeck,
+			deckData.GenericDiscardDeck,
+			deckData.CompanionDeck,
+			deckData.BanishDeck,
+			deckData.EncounterStockpile,
+			deckData.EquipmentStockpile,
+			deckData.EncounterStockpileDiscard,
+			deckData.EquipmentStockpileDiscard,
+			deckData.TrialDeck,
+			deckData.TrialDiscardDeck,
+			deckData.TrialBossDeck,
+			deckData.RewardDeck
+		};
+		int[] fieldNumbers = new int[] { 1, 2, 3, 4, 5, 8, 9, 11, 12, 13, 14, 15, 16, 17, 18, 19, 20, 21, 22, 23, 24, 25, 26, 27, 28 };
+		for (int i = 0; i < decks.Length; i++)
+		{
+			if (decks[i] == null)
+			{
+				continue;
+			}
+			foreach (global::GarmeTec.CardData item in decks[i])
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumbers[i], global::ProtoBuf.WireType.String, writer);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+				global::DorvaLor.Write(item, writer);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+	}
+
 	private static void Write(global::GarmeTec.DungeonData dungeonData, global::ProtoBuf.ProtoWriter writer)
 	{
 		if (dungeonData.GetType() != typeof(global::GarmeTec.DungeonData))
