@@ -703,9 +703,6 @@ public sealed partial class DorvaLor : global::ProtoBuf.Meta.TypeModel {
 	}
 	private static global::GarmeTec.MapLayoutData.OrderMethodType Read(global::GarmeTec.MapLayoutData.OrderMethodType obj, global::ProtoBuf.ProtoReader source) {
 		global::GarmeTec.MapLayoutData.OrderMethodType orderMethodType = default(global::GarmeTec.MapLayoutData.OrderMethodType);
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0) {
-			if (num == 1) {
 				int num2 = source.ReadInt32();
 				switch (num2) {
 					case 0: {
@@ -722,10 +719,6 @@ public sealed partial class DorvaLor : global::ProtoBuf.Meta.TypeModel {
 					}
 				}
 				obj = orderMethodType;
-			} else {
-				source.SkipField();
-			}
-		}
 		return obj;
 	}
 }
