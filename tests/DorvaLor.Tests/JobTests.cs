@@ -225,23 +225,23 @@ public class JobTests
                 SortMethodData = new CardSortMethodEvenlyDistributeData { GroupId = "undead", Random = true },
             },
         };
-        foreach (var card in cards)
+        var asMember = Array.ConvertAll(cards, card => RoundTrip(new SuitData { CardData = card, CreatureType = 1 }).CardData);
+        var asRoot = Array.ConvertAll(cards, card => Load<CardData>(Save(card)));
+        for (int i = 0; i < cards.Length; i++)
         {
-            var asMember = RoundTrip(new SuitData { CardData = card, CreatureType = 1 }).CardData;
-            var asRoot = Load<CardData>(Save(card));
-            foreach (var back in new[] { asMember, asRoot })
+            foreach (var back in new[] { asMember[i], asRoot[i] })
             {
-                Assert.IsType(card.GetType(), back);
-                Assert.Equal(card.Id, back.Id);
+                Assert.IsType(cards[i].GetType(), back);
+                Assert.Equal(cards[i].Id, back.Id);
             }
         }
-        var companion = (CompanionCardData)RoundTrip(new SuitData { CardData = cards[0] }).CardData;
+        var companion = (CompanionCardData)asMember[0];
         Assert.Equal((true, 3f, 5f), (companion.Locked, companion.StatsData.Health, companion.StatsData.MaxHealth));
-        var encounter = (EncounterCardData)Load<CardData>(Save(cards[1]));
+        var encounter = (EncounterCardData)asRoot[1];
         Assert.Equal((8, 2, true), (encounter.ScoreValue, encounter.ActivationCount, encounter.HideShard));
-        var trial = (TrialCardData)Load<CardData>(Save(cards[2]));
+        var trial = (TrialCardData)asRoot[2];
         Assert.Equal(("The Pit", 4, "pit_s"), (trial.Title, trial.TrialData.Difficulty, trial.TrialData.BossNameShortKey));
-        var adventure = (AdventureCardData)RoundTrip(new SuitData { CardData = cards[3] }).CardData;
+        var adventure = (AdventureCardData)asMember[3];
         Assert.Equal((6, "bone", 2, "crypt"), (adventure.Version, adventure.TrialData.DealerCards[0], adventure.AdventureData.LevelIndex, adventure.AdventureData.MapLayoutSets[0]));
         var sort = Assert.IsType<CardSortMethodEvenlyDistributeData>(adventure.SortMethodData);
         Assert.Equal(("undead", true), (sort.GroupId, sort.Random));
