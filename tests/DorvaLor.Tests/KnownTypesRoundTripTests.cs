@@ -7,7 +7,7 @@ using System.Reflection;
 using GarmeTec;
 using Xunit;
 
-// Fills every member of each known type with values other than the default, saves it as the
+// Fills every member of each known type (bools alternating, every third int negative), saves it as the
 // root object and compares what comes back member by member, subtypes included.
 public class KnownTypesRoundTripTests
 {
@@ -43,12 +43,12 @@ public class KnownTypesRoundTripTests
     {
         int n = ++counter;
         if (type == typeof(string)) return "s" + n;
-        if (type == typeof(int)) return n;
+        if (type == typeof(int)) return n % 3 == 0 ? -n : n;
         if (type == typeof(float)) return n + 0.5f;
-        if (type == typeof(bool)) return true;
+        if (type == typeof(bool)) return n % 2 == 0;
         if (type == typeof(DateTime)) return new DateTime(2020, 1, 1).AddMinutes(n);
         if (type == typeof(byte[])) return new byte[] { 1, 2, (byte)n };
-        if (type.IsEnum) return Enum.GetValues(type).Cast<object>().Last();
+        if (type.IsEnum) { var values = Enum.GetValues(type); return values.GetValue(n % values.Length); }
         if (type.IsArray)
         {
             var array = Array.CreateInstance(type.GetElementType(), 2);
