@@ -6,198 +6,198 @@ using ProtoBuf.Meta;
 
 public sealed partial class DorvaLor : TypeModel
 {
-		private static void Write(SaveData a, ProtoWriter b)
+		private static void Write(SaveData obj, ProtoWriter writer)
 		{
-			if (a.GetType() != typeof(SaveData))
+			if (obj.GetType() != typeof(SaveData))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(SaveData), a.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(SaveData), obj.GetType());
 			}
-			DeckData deckData = a.DeckData;
+			DeckData deckData = obj.DeckData;
 			SubItemToken token;
 			if (deckData != null)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-				token = ProtoWriter.StartSubItem(deckData, b);
-				DorvaLor.Write(deckData, b);
-				ProtoWriter.EndSubItem(token, b);
+				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+				token = ProtoWriter.StartSubItem(deckData, writer);
+				DorvaLor.Write(deckData, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
-			MapData mapData = a.MapData;
+			MapData mapData = obj.MapData;
 			if (mapData != null)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-				token = ProtoWriter.StartSubItem(mapData, b);
-				DorvaLor.Write(mapData, b);
-				ProtoWriter.EndSubItem(token, b);
+				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+				token = ProtoWriter.StartSubItem(mapData, writer);
+				DorvaLor.Write(mapData, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
-			PlayerData playerData = a.PlayerData;
+			PlayerData playerData = obj.PlayerData;
 			if (playerData != null)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-				token = ProtoWriter.StartSubItem(playerData, b);
-				DorvaLor.Write(playerData, b);
-				ProtoWriter.EndSubItem(token, b);
+				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+				token = ProtoWriter.StartSubItem(playerData, writer);
+				DorvaLor.Write(playerData, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
-			CardData challengeCardData = a.ChallengeCardData;
+			CardData challengeCardData = obj.ChallengeCardData;
 			if (challengeCardData != null)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-				token = ProtoWriter.StartSubItem(challengeCardData, b);
-				DorvaLor.Write(challengeCardData, b);
-				ProtoWriter.EndSubItem(token, b);
+				ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+				token = ProtoWriter.StartSubItem(challengeCardData, writer);
+				DorvaLor.Write(challengeCardData, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
-			ChallengeSaveData challengeSaveData = a.ChallengeSaveData;
+			ChallengeSaveData challengeSaveData = obj.ChallengeSaveData;
 			if (challengeSaveData != null)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.String, b);
-				token = ProtoWriter.StartSubItem(challengeSaveData, b);
-				DorvaLor.Write(challengeSaveData, b);
-				ProtoWriter.EndSubItem(token, b);
+				ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+				token = ProtoWriter.StartSubItem(challengeSaveData, writer);
+				DorvaLor.Write(challengeSaveData, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
-			Dictionary<string, BlackboardData> challengeBlackboardData = a.ChallengeBlackboardData;
+			Dictionary<string, BlackboardData> challengeBlackboardData = obj.ChallengeBlackboardData;
 			if (challengeBlackboardData != null)
 			{
 				foreach (KeyValuePair<string, BlackboardData> keyValuePair in challengeBlackboardData)
 				{
-					ProtoWriter.WriteFieldHeader(7, WireType.String, b);
-					token = ProtoWriter.StartSubItem(null, b);
-					DorvaLor.Write(keyValuePair, b);
-					ProtoWriter.EndSubItem(token, b);
+					ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+					token = ProtoWriter.StartSubItem(null, writer);
+					DorvaLor.Write(keyValuePair, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
-			Dictionary<string, BlackboardData> encounterBlackboardData = a.EncounterBlackboardData;
+			Dictionary<string, BlackboardData> encounterBlackboardData = obj.EncounterBlackboardData;
 			if (encounterBlackboardData != null)
 			{
 				foreach (KeyValuePair<string, BlackboardData> keyValuePair2 in encounterBlackboardData)
 				{
-					ProtoWriter.WriteFieldHeader(8, WireType.String, b);
-					token = ProtoWriter.StartSubItem(null, b);
-					DorvaLor.Write(keyValuePair2, b);
-					ProtoWriter.EndSubItem(token, b);
+					ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
+					token = ProtoWriter.StartSubItem(null, writer);
+					DorvaLor.Write(keyValuePair2, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
-			List<CardData> inventoryCardData = a.InventoryCardData;
+			List<CardData> inventoryCardData = obj.InventoryCardData;
 			if (inventoryCardData != null)
 			{
 				foreach (CardData cardData in inventoryCardData)
 				{
-					ProtoWriter.WriteFieldHeader(9, WireType.String, b);
-					token = ProtoWriter.StartSubItem(cardData, b);
-					DorvaLor.Write(cardData, b);
-					ProtoWriter.EndSubItem(token, b);
+					ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
+					token = ProtoWriter.StartSubItem(cardData, writer);
+					DorvaLor.Write(cardData, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
-			List<CardData> modifierCardData = a.ModifierCardData;
+			List<CardData> modifierCardData = obj.ModifierCardData;
 			if (modifierCardData != null)
 			{
 				foreach (CardData cardData2 in modifierCardData)
 				{
-					ProtoWriter.WriteFieldHeader(10, WireType.String, b);
-					token = ProtoWriter.StartSubItem(cardData2, b);
-					DorvaLor.Write(cardData2, b);
-					ProtoWriter.EndSubItem(token, b);
+					ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
+					token = ProtoWriter.StartSubItem(cardData2, writer);
+					DorvaLor.Write(cardData2, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
-			CompanionCardData companionCardData = a.CompanionCardData;
+			CompanionCardData companionCardData = obj.CompanionCardData;
 			if (companionCardData != null)
 			{
-				ProtoWriter.WriteFieldHeader(11, WireType.String, b);
-				token = ProtoWriter.StartSubItem(companionCardData, b);
-				DorvaLor.Write((CardData)companionCardData, b);
-				ProtoWriter.EndSubItem(token, b);
+				ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
+				token = ProtoWriter.StartSubItem(companionCardData, writer);
+				DorvaLor.Write((CardData)companionCardData, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
-			List<CardData> reserveCardData = a.ReserveCardData;
+			List<CardData> reserveCardData = obj.ReserveCardData;
 			if (reserveCardData != null)
 			{
 				foreach (CardData cardData3 in reserveCardData)
 				{
-					ProtoWriter.WriteFieldHeader(12, WireType.String, b);
-					token = ProtoWriter.StartSubItem(cardData3, b);
-					DorvaLor.Write(cardData3, b);
-					ProtoWriter.EndSubItem(token, b);
+					ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
+					token = ProtoWriter.StartSubItem(cardData3, writer);
+					DorvaLor.Write(cardData3, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
-			ChallengeStatsData challengeStatsData = a.ChallengeStatsData;
+			ChallengeStatsData challengeStatsData = obj.ChallengeStatsData;
 			if (challengeStatsData != null)
 			{
-				ProtoWriter.WriteFieldHeader(13, WireType.String, b);
-				token = ProtoWriter.StartSubItem(challengeStatsData, b);
-				DorvaLor.Write(challengeStatsData, b);
-				ProtoWriter.EndSubItem(token, b);
+				ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
+				token = ProtoWriter.StartSubItem(challengeStatsData, writer);
+				DorvaLor.Write(challengeStatsData, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
-			CombatStatsData lastCombatStatsData = a.LastCombatStatsData;
+			CombatStatsData lastCombatStatsData = obj.LastCombatStatsData;
 			if (lastCombatStatsData != null)
 			{
-				ProtoWriter.WriteFieldHeader(14, WireType.String, b);
-				token = ProtoWriter.StartSubItem(lastCombatStatsData, b);
-				DorvaLor.Write(lastCombatStatsData, b);
-				ProtoWriter.EndSubItem(token, b);
+				ProtoWriter.WriteFieldHeader(14, WireType.String, writer);
+				token = ProtoWriter.StartSubItem(lastCombatStatsData, writer);
+				DorvaLor.Write(lastCombatStatsData, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
-			AnalyticsData analyticsData = a.AnalyticsData;
+			AnalyticsData analyticsData = obj.AnalyticsData;
 			if (analyticsData != null)
 			{
-				ProtoWriter.WriteFieldHeader(15, WireType.String, b);
-				token = ProtoWriter.StartSubItem(analyticsData, b);
-				DorvaLor.Write(analyticsData, b);
-				ProtoWriter.EndSubItem(token, b);
+				ProtoWriter.WriteFieldHeader(15, WireType.String, writer);
+				token = ProtoWriter.StartSubItem(analyticsData, writer);
+				DorvaLor.Write(analyticsData, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
-			List<EquipmentData> challengeEquipmentData = a.ChallengeEquipmentData;
+			List<EquipmentData> challengeEquipmentData = obj.ChallengeEquipmentData;
 			if (challengeEquipmentData != null)
 			{
 				foreach (EquipmentData equipmentData in challengeEquipmentData)
 				{
-					ProtoWriter.WriteFieldHeader(16, WireType.String, b);
-					token = ProtoWriter.StartSubItem(equipmentData, b);
-					DorvaLor.Write(equipmentData, b);
-					ProtoWriter.EndSubItem(token, b);
+					ProtoWriter.WriteFieldHeader(16, WireType.String, writer);
+					token = ProtoWriter.StartSubItem(equipmentData, writer);
+					DorvaLor.Write(equipmentData, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
-			List<CardData> utilityCardData = a.UtilityCardData;
+			List<CardData> utilityCardData = obj.UtilityCardData;
 			if (utilityCardData != null)
 			{
 				foreach (CardData cardData4 in utilityCardData)
 				{
-					ProtoWriter.WriteFieldHeader(17, WireType.String, b);
-					token = ProtoWriter.StartSubItem(cardData4, b);
-					DorvaLor.Write(cardData4, b);
-					ProtoWriter.EndSubItem(token, b);
+					ProtoWriter.WriteFieldHeader(17, WireType.String, writer);
+					token = ProtoWriter.StartSubItem(cardData4, writer);
+					DorvaLor.Write(cardData4, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
-			List<CardData> trialsCardData = a.TrialsCardData;
+			List<CardData> trialsCardData = obj.TrialsCardData;
 			if (trialsCardData != null)
 			{
 				foreach (CardData cardData5 in trialsCardData)
 				{
-					ProtoWriter.WriteFieldHeader(18, WireType.String, b);
-					token = ProtoWriter.StartSubItem(cardData5, b);
-					DorvaLor.Write(cardData5, b);
-					ProtoWriter.EndSubItem(token, b);
+					ProtoWriter.WriteFieldHeader(18, WireType.String, writer);
+					token = ProtoWriter.StartSubItem(cardData5, writer);
+					DorvaLor.Write(cardData5, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
-			BossSaveData bossSaveData = a.BossSaveData;
+			BossSaveData bossSaveData = obj.BossSaveData;
 			if (bossSaveData != null)
 			{
-				ProtoWriter.WriteFieldHeader(19, WireType.String, b);
-				token = ProtoWriter.StartSubItem(bossSaveData, b);
-				DorvaLor.Write(bossSaveData, b);
-				ProtoWriter.EndSubItem(token, b);
+				ProtoWriter.WriteFieldHeader(19, WireType.String, writer);
+				token = ProtoWriter.StartSubItem(bossSaveData, writer);
+				DorvaLor.Write(bossSaveData, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
-			List<RuleChangeData> ruleChangesData = a.RuleChangesData;
+			List<RuleChangeData> ruleChangesData = obj.RuleChangesData;
 			if (ruleChangesData != null)
 			{
 				foreach (RuleChangeData ruleChangeData in ruleChangesData)
 				{
-					ProtoWriter.WriteFieldHeader(20, WireType.String, b);
-					token = ProtoWriter.StartSubItem(ruleChangeData, b);
-					DorvaLor.Write(ruleChangeData, b);
-					ProtoWriter.EndSubItem(token, b);
+					ProtoWriter.WriteFieldHeader(20, WireType.String, writer);
+					token = ProtoWriter.StartSubItem(ruleChangeData, writer);
+					DorvaLor.Write(ruleChangeData, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
 
-		private static SaveData Read(SaveData a, ProtoReader b)
+		private static SaveData Read(SaveData obj, ProtoReader reader)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				if (num != 1)
 				{
@@ -237,38 +237,38 @@ public sealed partial class DorvaLor : TypeModel
 																					{
 																						if (num != 20)
 																						{
-																							if (a == null)
+																							if (obj == null)
 																							{
 																								SaveData result = new SaveData();
-																								ProtoReader.NoteObject(result, b);
-																								a = result;
+																								ProtoReader.NoteObject(result, reader);
+																								obj = result;
 																							}
-																							b.SkipField();
+																							reader.SkipField();
 																						}
 																						else
 																						{
-																							if (a == null)
+																							if (obj == null)
 																							{
 																								SaveData saveData = new SaveData();
-																								ProtoReader.NoteObject(saveData, b);
-																								a = saveData;
+																								ProtoReader.NoteObject(saveData, reader);
+																								obj = saveData;
 																							}
-																							SaveData saveData2 = a;
+																							SaveData saveData2 = obj;
 																							List<RuleChangeData> ruleChangesData = saveData2.RuleChangesData;
 																							List<RuleChangeData> list = ruleChangesData;
 																							if (ruleChangesData == null)
 																							{
 																								ruleChangesData = new List<RuleChangeData>();
 																							}
-																							int fieldNumber = b.FieldNumber;
+																							int fieldNumber = reader.FieldNumber;
 																							do
 																							{
-																								SubItemToken token = ProtoReader.StartSubItem(b);
-																								RuleChangeData item = DorvaLor.Read((RuleChangeData)null, b);
-																								ProtoReader.EndSubItem(token, b);
+																								SubItemToken token = ProtoReader.StartSubItem(reader);
+																								RuleChangeData item = DorvaLor.Read((RuleChangeData)null, reader);
+																								ProtoReader.EndSubItem(token, reader);
 																								ruleChangesData.Add(item);
 																							}
-																							while (b.TryReadFieldHeader(fieldNumber));
+																							while (reader.TryReadFieldHeader(fieldNumber));
 																							List<RuleChangeData> value = (list == ruleChangesData) ? null : ruleChangesData;
 																							if (value != null)
 																							{
@@ -279,17 +279,17 @@ public sealed partial class DorvaLor : TypeModel
 																					}
 																					else
 																					{
-																						if (a == null)
+																						if (obj == null)
 																						{
 																							SaveData saveData3 = new SaveData();
-																							ProtoReader.NoteObject(saveData3, b);
-																							a = saveData3;
+																							ProtoReader.NoteObject(saveData3, reader);
+																							obj = saveData3;
 																						}
-																						SaveData saveData4 = a;
+																						SaveData saveData4 = obj;
 																						BossSaveData bossSaveData = saveData4.BossSaveData;
-																						SubItemToken token = ProtoReader.StartSubItem(b);
-																						BossSaveData bossSaveData2 = DorvaLor.Read(bossSaveData, b);
-																						ProtoReader.EndSubItem(token, b);
+																						SubItemToken token = ProtoReader.StartSubItem(reader);
+																						BossSaveData bossSaveData2 = DorvaLor.Read(bossSaveData, reader);
+																						ProtoReader.EndSubItem(token, reader);
 																						if (bossSaveData2 != null)
 																						{
 																							saveData4.BossSaveData = bossSaveData2;
@@ -299,28 +299,28 @@ public sealed partial class DorvaLor : TypeModel
 																				}
 																				else
 																				{
-																					if (a == null)
+																					if (obj == null)
 																					{
 																						SaveData saveData5 = new SaveData();
-																						ProtoReader.NoteObject(saveData5, b);
-																						a = saveData5;
+																						ProtoReader.NoteObject(saveData5, reader);
+																						obj = saveData5;
 																					}
-																					SaveData saveData6 = a;
+																					SaveData saveData6 = obj;
 																					List<CardData> trialsCardData = saveData6.TrialsCardData;
 																					List<CardData> list2 = trialsCardData;
 																					if (trialsCardData == null)
 																					{
 																						trialsCardData = new List<CardData>();
 																					}
-																					int fieldNumber = b.FieldNumber;
+																					int fieldNumber = reader.FieldNumber;
 																					do
 																					{
-																						SubItemToken token = ProtoReader.StartSubItem(b);
-																						CardData item = DorvaLor.Read((CardData)null, b);
-																						ProtoReader.EndSubItem(token, b);
+																						SubItemToken token = ProtoReader.StartSubItem(reader);
+																						CardData item = DorvaLor.Read((CardData)null, reader);
+																						ProtoReader.EndSubItem(token, reader);
 																						trialsCardData.Add(item);
 																					}
-																					while (b.TryReadFieldHeader(fieldNumber));
+																					while (reader.TryReadFieldHeader(fieldNumber));
 																					List<CardData> value2 = (list2 == trialsCardData) ? null : trialsCardData;
 																					if (value2 != null)
 																					{
@@ -331,28 +331,28 @@ public sealed partial class DorvaLor : TypeModel
 																			}
 																			else
 																			{
-																				if (a == null)
+																				if (obj == null)
 																				{
 																					SaveData saveData7 = new SaveData();
-																					ProtoReader.NoteObject(saveData7, b);
-																					a = saveData7;
+																					ProtoReader.NoteObject(saveData7, reader);
+																					obj = saveData7;
 																				}
-																				SaveData saveData8 = a;
+																				SaveData saveData8 = obj;
 																				List<CardData> utilityCardData = saveData8.UtilityCardData;
 																				List<CardData> list3 = utilityCardData;
 																				if (utilityCardData == null)
 																				{
 																					utilityCardData = new List<CardData>();
 																				}
-																				int fieldNumber = b.FieldNumber;
+																				int fieldNumber = reader.FieldNumber;
 																				do
 																				{
-																					SubItemToken token = ProtoReader.StartSubItem(b);
-																					CardData item = DorvaLor.Read((CardData)null, b);
-																					ProtoReader.EndSubItem(token, b);
+																					SubItemToken token = ProtoReader.StartSubItem(reader);
+																					CardData item = DorvaLor.Read((CardData)null, reader);
+																					ProtoReader.EndSubItem(token, reader);
 																					utilityCardData.Add(item);
 																				}
-																				while (b.TryReadFieldHeader(fieldNumber));
+																				while (reader.TryReadFieldHeader(fieldNumber));
 																				List<CardData> value3 = (list3 == utilityCardData) ? null : utilityCardData;
 																				if (value3 != null)
 																				{
@@ -363,28 +363,28 @@ public sealed partial class DorvaLor : TypeModel
 																		}
 																		else
 																		{
-																			if (a == null)
+																			if (obj == null)
 																			{
 																				SaveData saveData9 = new SaveData();
-																				ProtoReader.NoteObject(saveData9, b);
-																				a = saveData9;
+																				ProtoReader.NoteObject(saveData9, reader);
+																				obj = saveData9;
 																			}
-																			SaveData saveData10 = a;
+																			SaveData saveData10 = obj;
 																			List<EquipmentData> challengeEquipmentData = saveData10.ChallengeEquipmentData;
 																			List<EquipmentData> list4 = challengeEquipmentData;
 																			if (challengeEquipmentData == null)
 																			{
 																				challengeEquipmentData = new List<EquipmentData>();
 																			}
-																			int fieldNumber = b.FieldNumber;
+																			int fieldNumber = reader.FieldNumber;
 																			do
 																			{
-																				SubItemToken token = ProtoReader.StartSubItem(b);
-																				EquipmentData item = DorvaLor.Read((EquipmentData)null, b);
-																				ProtoReader.EndSubItem(token, b);
+																				SubItemToken token = ProtoReader.StartSubItem(reader);
+																				EquipmentData item = DorvaLor.Read((EquipmentData)null, reader);
+																				ProtoReader.EndSubItem(token, reader);
 																				challengeEquipmentData.Add(item);
 																			}
-																			while (b.TryReadFieldHeader(fieldNumber));
+																			while (reader.TryReadFieldHeader(fieldNumber));
 																			List<EquipmentData> value4 = (list4 == challengeEquipmentData) ? null : challengeEquipmentData;
 																			if (value4 != null)
 																			{
@@ -395,17 +395,17 @@ public sealed partial class DorvaLor : TypeModel
 																	}
 																	else
 																	{
-																		if (a == null)
+																		if (obj == null)
 																		{
 																			SaveData saveData11 = new SaveData();
-																			ProtoReader.NoteObject(saveData11, b);
-																			a = saveData11;
+																			ProtoReader.NoteObject(saveData11, reader);
+																			obj = saveData11;
 																		}
-																		SaveData saveData12 = a;
+																		SaveData saveData12 = obj;
 																		AnalyticsData analyticsData = saveData12.AnalyticsData;
-																		SubItemToken token = ProtoReader.StartSubItem(b);
-																		AnalyticsData analyticsData2 = DorvaLor.Read(analyticsData, b);
-																		ProtoReader.EndSubItem(token, b);
+																		SubItemToken token = ProtoReader.StartSubItem(reader);
+																		AnalyticsData analyticsData2 = DorvaLor.Read(analyticsData, reader);
+																		ProtoReader.EndSubItem(token, reader);
 																		if (analyticsData2 != null)
 																		{
 																			saveData12.AnalyticsData = analyticsData2;
@@ -415,17 +415,17 @@ public sealed partial class DorvaLor : TypeModel
 																}
 																else
 																{
-																	if (a == null)
+																	if (obj == null)
 																	{
 																		SaveData saveData13 = new SaveData();
-																		ProtoReader.NoteObject(saveData13, b);
-																		a = saveData13;
+																		ProtoReader.NoteObject(saveData13, reader);
+																		obj = saveData13;
 																	}
-																	SaveData saveData14 = a;
+																	SaveData saveData14 = obj;
 																	CombatStatsData lastCombatStatsData = saveData14.LastCombatStatsData;
-																	SubItemToken token = ProtoReader.StartSubItem(b);
-																	CombatStatsData combatStatsData = DorvaLor.Read(lastCombatStatsData, b);
-																	ProtoReader.EndSubItem(token, b);
+																	SubItemToken token = ProtoReader.StartSubItem(reader);
+																	CombatStatsData combatStatsData = DorvaLor.Read(lastCombatStatsData, reader);
+																	ProtoReader.EndSubItem(token, reader);
 																	if (combatStatsData != null)
 																	{
 																		saveData14.LastCombatStatsData = combatStatsData;
@@ -435,17 +435,17 @@ public sealed partial class DorvaLor : TypeModel
 															}
 															else
 															{
-																if (a == null)
+																if (obj == null)
 																{
 																	SaveData saveData15 = new SaveData();
-																	ProtoReader.NoteObject(saveData15, b);
-																	a = saveData15;
+																	ProtoReader.NoteObject(saveData15, reader);
+																	obj = saveData15;
 																}
-																SaveData saveData16 = a;
+																SaveData saveData16 = obj;
 																ChallengeStatsData challengeStatsData = saveData16.ChallengeStatsData;
-																SubItemToken token = ProtoReader.StartSubItem(b);
-																ChallengeStatsData challengeStatsData2 = DorvaLor.Read(challengeStatsData, b);
-																ProtoReader.EndSubItem(token, b);
+																SubItemToken token = ProtoReader.StartSubItem(reader);
+																ChallengeStatsData challengeStatsData2 = DorvaLor.Read(challengeStatsData, reader);
+																ProtoReader.EndSubItem(token, reader);
 																if (challengeStatsData2 != null)
 																{
 																	saveData16.ChallengeStatsData = challengeStatsData2;
@@ -455,28 +455,28 @@ public sealed partial class DorvaLor : TypeModel
 														}
 														else
 														{
-															if (a == null)
+															if (obj == null)
 															{
 																SaveData saveData17 = new SaveData();
-																ProtoReader.NoteObject(saveData17, b);
-																a = saveData17;
+																ProtoReader.NoteObject(saveData17, reader);
+																obj = saveData17;
 															}
-															SaveData saveData18 = a;
+															SaveData saveData18 = obj;
 															List<CardData> reserveCardData = saveData18.ReserveCardData;
 															List<CardData> list5 = reserveCardData;
 															if (reserveCardData == null)
 															{
 																reserveCardData = new List<CardData>();
 															}
-															int fieldNumber = b.FieldNumber;
+															int fieldNumber = reader.FieldNumber;
 															do
 															{
-																SubItemToken token = ProtoReader.StartSubItem(b);
-																CardData item = DorvaLor.Read((CardData)null, b);
-																ProtoReader.EndSubItem(token, b);
+																SubItemToken token = ProtoReader.StartSubItem(reader);
+																CardData item = DorvaLor.Read((CardData)null, reader);
+																ProtoReader.EndSubItem(token, reader);
 																reserveCardData.Add(item);
 															}
-															while (b.TryReadFieldHeader(fieldNumber));
+															while (reader.TryReadFieldHeader(fieldNumber));
 															List<CardData> value5 = (list5 == reserveCardData) ? null : reserveCardData;
 															if (value5 != null)
 															{
@@ -487,17 +487,17 @@ public sealed partial class DorvaLor : TypeModel
 													}
 													else
 													{
-														if (a == null)
+														if (obj == null)
 														{
 															SaveData saveData19 = new SaveData();
-															ProtoReader.NoteObject(saveData19, b);
-															a = saveData19;
+															ProtoReader.NoteObject(saveData19, reader);
+															obj = saveData19;
 														}
-														SaveData saveData20 = a;
+														SaveData saveData20 = obj;
 														CompanionCardData companionCardData = saveData20.CompanionCardData;
-														SubItemToken token = ProtoReader.StartSubItem(b);
-														CompanionCardData companionCardData2 = (CompanionCardData)((object)DorvaLor.Read((CardData)companionCardData, b));
-														ProtoReader.EndSubItem(token, b);
+														SubItemToken token = ProtoReader.StartSubItem(reader);
+														CompanionCardData companionCardData2 = (CompanionCardData)((object)DorvaLor.Read((CardData)companionCardData, reader));
+														ProtoReader.EndSubItem(token, reader);
 														if (companionCardData2 != null)
 														{
 															saveData20.CompanionCardData = companionCardData2;
@@ -507,28 +507,28 @@ public sealed partial class DorvaLor : TypeModel
 												}
 												else
 												{
-													if (a == null)
+													if (obj == null)
 													{
 														SaveData saveData21 = new SaveData();
-														ProtoReader.NoteObject(saveData21, b);
-														a = saveData21;
+														ProtoReader.NoteObject(saveData21, reader);
+														obj = saveData21;
 													}
-													SaveData saveData22 = a;
+													SaveData saveData22 = obj;
 													List<CardData> modifierCardData = saveData22.ModifierCardData;
 													List<CardData> list6 = modifierCardData;
 													if (modifierCardData == null)
 													{
 														modifierCardData = new List<CardData>();
 													}
-													int fieldNumber = b.FieldNumber;
+													int fieldNumber = reader.FieldNumber;
 													do
 													{
-														SubItemToken token = ProtoReader.StartSubItem(b);
-														CardData item = DorvaLor.Read((CardData)null, b);
-														ProtoReader.EndSubItem(token, b);
+														SubItemToken token = ProtoReader.StartSubItem(reader);
+														CardData item = DorvaLor.Read((CardData)null, reader);
+														ProtoReader.EndSubItem(token, reader);
 														modifierCardData.Add(item);
 													}
-													while (b.TryReadFieldHeader(fieldNumber));
+													while (reader.TryReadFieldHeader(fieldNumber));
 													List<CardData> value6 = (list6 == modifierCardData) ? null : modifierCardData;
 													if (value6 != null)
 													{
@@ -539,28 +539,28 @@ public sealed partial class DorvaLor : TypeModel
 											}
 											else
 											{
-												if (a == null)
+												if (obj == null)
 												{
 													SaveData saveData23 = new SaveData();
-													ProtoReader.NoteObject(saveData23, b);
-													a = saveData23;
+													ProtoReader.NoteObject(saveData23, reader);
+													obj = saveData23;
 												}
-												SaveData saveData24 = a;
+												SaveData saveData24 = obj;
 												List<CardData> inventoryCardData = saveData24.InventoryCardData;
 												List<CardData> list7 = inventoryCardData;
 												if (inventoryCardData == null)
 												{
 													inventoryCardData = new List<CardData>();
 												}
-												int fieldNumber = b.FieldNumber;
+												int fieldNumber = reader.FieldNumber;
 												do
 												{
-													SubItemToken token = ProtoReader.StartSubItem(b);
-													CardData item = DorvaLor.Read((CardData)null, b);
-													ProtoReader.EndSubItem(token, b);
+													SubItemToken token = ProtoReader.StartSubItem(reader);
+													CardData item = DorvaLor.Read((CardData)null, reader);
+													ProtoReader.EndSubItem(token, reader);
 													inventoryCardData.Add(item);
 												}
-												while (b.TryReadFieldHeader(fieldNumber));
+												while (reader.TryReadFieldHeader(fieldNumber));
 												List<CardData> value7 = (list7 == inventoryCardData) ? null : inventoryCardData;
 												if (value7 != null)
 												{
@@ -571,31 +571,31 @@ public sealed partial class DorvaLor : TypeModel
 										}
 										else
 										{
-											if (a == null)
+											if (obj == null)
 											{
 												SaveData saveData25 = new SaveData();
-												ProtoReader.NoteObject(saveData25, b);
-												a = saveData25;
+												ProtoReader.NoteObject(saveData25, reader);
+												obj = saveData25;
 											}
-											SaveData saveData26 = a;
+											SaveData saveData26 = obj;
 											Dictionary<string, BlackboardData> encounterBlackboardData = saveData26.EncounterBlackboardData;
 											Dictionary<string, BlackboardData> dictionary = encounterBlackboardData;
 											if (encounterBlackboardData == null)
 											{
 												encounterBlackboardData = new Dictionary<string, BlackboardData>();
 											}
-											int fieldNumber = b.FieldNumber;
+											int fieldNumber = reader.FieldNumber;
 											do
 											{
 												Dictionary<string, BlackboardData> dictionary2 = encounterBlackboardData;
 												KeyValuePair<string, BlackboardData> defaultInstance = default(KeyValuePair<string, BlackboardData>);
 												KeyValuePair<string, BlackboardData> keyValuePair = defaultInstance;
-												SubItemToken token = ProtoReader.StartSubItem(b);
-												KeyValuePair<string, BlackboardData> item = DorvaLor.Read(keyValuePair, b);
-												ProtoReader.EndSubItem(token, b);
+												SubItemToken token = ProtoReader.StartSubItem(reader);
+												KeyValuePair<string, BlackboardData> item = DorvaLor.Read(keyValuePair, reader);
+												ProtoReader.EndSubItem(token, reader);
 												((ICollection<KeyValuePair<string, BlackboardData>>)dictionary2).Add(item);
 											}
-											while (b.TryReadFieldHeader(fieldNumber));
+											while (reader.TryReadFieldHeader(fieldNumber));
 											Dictionary<string, BlackboardData> value8 = (dictionary == encounterBlackboardData) ? null : encounterBlackboardData;
 											if (value8 != null)
 											{
@@ -606,31 +606,31 @@ public sealed partial class DorvaLor : TypeModel
 									}
 									else
 									{
-										if (a == null)
+										if (obj == null)
 										{
 											SaveData saveData27 = new SaveData();
-											ProtoReader.NoteObject(saveData27, b);
-											a = saveData27;
+											ProtoReader.NoteObject(saveData27, reader);
+											obj = saveData27;
 										}
-										SaveData saveData28 = a;
+										SaveData saveData28 = obj;
 										Dictionary<string, BlackboardData> dictionary = saveData28.ChallengeBlackboardData;
 										Dictionary<string, BlackboardData> challengeBlackboardData = dictionary;
 										if (dictionary == null)
 										{
 											dictionary = new Dictionary<string, BlackboardData>();
 										}
-										int fieldNumber = b.FieldNumber;
+										int fieldNumber = reader.FieldNumber;
 										do
 										{
 											Dictionary<string, BlackboardData> dictionary3 = dictionary;
 											KeyValuePair<string, BlackboardData> defaultInstance = default(KeyValuePair<string, BlackboardData>);
 											KeyValuePair<string, BlackboardData> keyValuePair2 = defaultInstance;
-											SubItemToken token = ProtoReader.StartSubItem(b);
-											KeyValuePair<string, BlackboardData> item2 = DorvaLor.Read(keyValuePair2, b);
-											ProtoReader.EndSubItem(token, b);
+											SubItemToken token = ProtoReader.StartSubItem(reader);
+											KeyValuePair<string, BlackboardData> item2 = DorvaLor.Read(keyValuePair2, reader);
+											ProtoReader.EndSubItem(token, reader);
 											((ICollection<KeyValuePair<string, BlackboardData>>)dictionary3).Add(item2);
 										}
-										while (b.TryReadFieldHeader(fieldNumber));
+										while (reader.TryReadFieldHeader(fieldNumber));
 										Dictionary<string, BlackboardData> value9 = (challengeBlackboardData == dictionary) ? null : dictionary;
 										if (value9 != null)
 										{
@@ -641,17 +641,17 @@ public sealed partial class DorvaLor : TypeModel
 								}
 								else
 								{
-									if (a == null)
+									if (obj == null)
 									{
 										SaveData saveData29 = new SaveData();
-										ProtoReader.NoteObject(saveData29, b);
-										a = saveData29;
+										ProtoReader.NoteObject(saveData29, reader);
+										obj = saveData29;
 									}
-									SaveData saveData30 = a;
+									SaveData saveData30 = obj;
 									ChallengeSaveData challengeSaveData = saveData30.ChallengeSaveData;
-									SubItemToken token = ProtoReader.StartSubItem(b);
-									ChallengeSaveData challengeSaveData2 = DorvaLor.Read(challengeSaveData, b);
-									ProtoReader.EndSubItem(token, b);
+									SubItemToken token = ProtoReader.StartSubItem(reader);
+									ChallengeSaveData challengeSaveData2 = DorvaLor.Read(challengeSaveData, reader);
+									ProtoReader.EndSubItem(token, reader);
 									if (challengeSaveData2 != null)
 									{
 										saveData30.ChallengeSaveData = challengeSaveData2;
@@ -661,17 +661,17 @@ public sealed partial class DorvaLor : TypeModel
 							}
 							else
 							{
-								if (a == null)
+								if (obj == null)
 								{
 									SaveData saveData31 = new SaveData();
-									ProtoReader.NoteObject(saveData31, b);
-									a = saveData31;
+									ProtoReader.NoteObject(saveData31, reader);
+									obj = saveData31;
 								}
-								SaveData saveData32 = a;
+								SaveData saveData32 = obj;
 								CardData challengeCardData = saveData32.ChallengeCardData;
-								SubItemToken token = ProtoReader.StartSubItem(b);
-								CardData cardData = DorvaLor.Read(challengeCardData, b);
-								ProtoReader.EndSubItem(token, b);
+								SubItemToken token = ProtoReader.StartSubItem(reader);
+								CardData cardData = DorvaLor.Read(challengeCardData, reader);
+								ProtoReader.EndSubItem(token, reader);
 								if (cardData != null)
 								{
 									saveData32.ChallengeCardData = cardData;
@@ -681,17 +681,17 @@ public sealed partial class DorvaLor : TypeModel
 						}
 						else
 						{
-							if (a == null)
+							if (obj == null)
 							{
 								SaveData saveData33 = new SaveData();
-								ProtoReader.NoteObject(saveData33, b);
-								a = saveData33;
+								ProtoReader.NoteObject(saveData33, reader);
+								obj = saveData33;
 							}
-							SaveData saveData34 = a;
+							SaveData saveData34 = obj;
 							PlayerData playerData = saveData34.PlayerData;
-							SubItemToken token = ProtoReader.StartSubItem(b);
-							PlayerData playerData2 = DorvaLor.Read(playerData, b);
-							ProtoReader.EndSubItem(token, b);
+							SubItemToken token = ProtoReader.StartSubItem(reader);
+							PlayerData playerData2 = DorvaLor.Read(playerData, reader);
+							ProtoReader.EndSubItem(token, reader);
 							if (playerData2 != null)
 							{
 								saveData34.PlayerData = playerData2;
@@ -701,17 +701,17 @@ public sealed partial class DorvaLor : TypeModel
 					}
 					else
 					{
-						if (a == null)
+						if (obj == null)
 						{
 							SaveData saveData35 = new SaveData();
-							ProtoReader.NoteObject(saveData35, b);
-							a = saveData35;
+							ProtoReader.NoteObject(saveData35, reader);
+							obj = saveData35;
 						}
-						SaveData saveData36 = a;
+						SaveData saveData36 = obj;
 						MapData mapData = saveData36.MapData;
-						SubItemToken token = ProtoReader.StartSubItem(b);
-						MapData mapData2 = DorvaLor.Read(mapData, b);
-						ProtoReader.EndSubItem(token, b);
+						SubItemToken token = ProtoReader.StartSubItem(reader);
+						MapData mapData2 = DorvaLor.Read(mapData, reader);
+						ProtoReader.EndSubItem(token, reader);
 						if (mapData2 != null)
 						{
 							saveData36.MapData = mapData2;
@@ -721,17 +721,17 @@ public sealed partial class DorvaLor : TypeModel
 				}
 				else
 				{
-					if (a == null)
+					if (obj == null)
 					{
 						SaveData saveData37 = new SaveData();
-						ProtoReader.NoteObject(saveData37, b);
-						a = saveData37;
+						ProtoReader.NoteObject(saveData37, reader);
+						obj = saveData37;
 					}
-					SaveData saveData38 = a;
+					SaveData saveData38 = obj;
 					DeckData deckData = saveData38.DeckData;
-					SubItemToken token = ProtoReader.StartSubItem(b);
-					DeckData deckData2 = DorvaLor.Read(deckData, b);
-					ProtoReader.EndSubItem(token, b);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					DeckData deckData2 = DorvaLor.Read(deckData, reader);
+					ProtoReader.EndSubItem(token, reader);
 					if (deckData2 != null)
 					{
 						saveData38.DeckData = deckData2;
@@ -739,46 +739,46 @@ public sealed partial class DorvaLor : TypeModel
 					continue;
 				}
 			}
-			if (a == null)
+			if (obj == null)
 			{
 				SaveData saveData39 = new SaveData();
-				ProtoReader.NoteObject(saveData39, b);
-				a = saveData39;
+				ProtoReader.NoteObject(saveData39, reader);
+				obj = saveData39;
 			}
-			return a;
+			return obj;
 		}
 
-		private static void Write(ScoreData a, ProtoWriter b)
+		private static void Write(ScoreData obj, ProtoWriter writer)
 		{
-			if (a.GetType() != typeof(ScoreData))
+			if (obj.GetType() != typeof(ScoreData))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(ScoreData), a.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(ScoreData), obj.GetType());
 			}
-			string challengeCard = a.ChallengeCard;
+			string challengeCard = obj.ChallengeCard;
 			if (challengeCard != null)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-				ProtoWriter.WriteString(challengeCard, b);
+				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+				ProtoWriter.WriteString(challengeCard, writer);
 			}
-			string companionCard = a.CompanionCard;
+			string companionCard = obj.CompanionCard;
 			if (companionCard != null)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-				ProtoWriter.WriteString(companionCard, b);
+				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+				ProtoWriter.WriteString(companionCard, writer);
 			}
-			Dictionary<int, List<ScoreItemData>> scores = a.Scores;
+			Dictionary<int, List<ScoreItemData>> scores = obj.Scores;
 			if (scores != null)
 			{
 				foreach (KeyValuePair<int, List<ScoreItemData>> keyValuePair in scores)
 				{
-					ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-					SubItemToken token = ProtoWriter.StartSubItem(null, b);
-					DorvaLor.Write(keyValuePair, b);
-					ProtoWriter.EndSubItem(token, b);
+					ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(null, writer);
+					DorvaLor.Write(keyValuePair, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
-			int companionType = a.CompanionType;
-			ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-			ProtoWriter.WriteInt32(companionType, b);
+			int companionType = obj.CompanionType;
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(companionType, writer);
 		}
 }
