@@ -12,7 +12,7 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
     #pragma warning disable CS0169
 
     private static void Write(GarmeTec.ChallengeSaveData? obj, ProtoWriter state) {
-        if (obj is null || !(((object)obj.GetType()) == typeof(GarmeTec.ChallengeSaveData))) {
+        if (obj is null || obj.GetType() != typeof(GarmeTec.ChallengeSaveData)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GarmeTec.ChallengeSaveData), obj.GetType());
         }
         int _Version = obj.Version;
@@ -243,7 +243,7 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
     #pragma warning disable CS0169
 
     private static void Write(GarmeTec.ChallengeStatsData? obj, ProtoWriter state) {
-        if (obj is null || !(((object)obj.GetType()) == typeof(GarmeTec.ChallengeStatsData))) {
+        if (obj is null || obj.GetType() != typeof(GarmeTec.ChallengeStatsData)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GarmeTec.ChallengeStatsData), obj.GetType());
         }
         List<GarmeTec.CombatStatsData> _CombatStatsData = obj.CombatStatsData;
@@ -292,7 +292,7 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
     #pragma warning disable CS0169
 
     private static void Write(GarmeTec.CombatStatsData? obj, ProtoWriter state) {
-        if (obj is null || !(((object)obj.GetType()) == typeof(GarmeTec.CombatStatsData))) {
+        if (obj is null || obj.GetType() != typeof(GarmeTec.CombatStatsData)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GarmeTec.CombatStatsData), obj.GetType());
         }
         float _PlayerTotalDamage = obj.PlayerTotalDamage;

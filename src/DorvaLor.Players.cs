@@ -20,42 +20,42 @@ public sealed partial class DorvaLor : TypeModel {
 			switch (reader.FieldNumber)
 			{
 			    case 1:
-				    {if (((object) obj) == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
 					obj.MaxHealth = reader.ReadSingle();
 				    continue;
 				    }
 			    case 2:
-				    {if (((object) obj) == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
 					obj.Health = reader.ReadSingle();
 				    continue;
 				    }
 			    case 3:
-				    {if (((object) obj) == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
 					obj.Food = reader.ReadInt32();
 				    continue;
 				    }
 			    case 4:
-				    {if (((object) obj) == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
 					obj.Gold = reader.ReadInt32();
 				    continue;
 				    }
 			    case 6:
-				    {if (((object) obj) == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
 					obj.TotalFood = reader.ReadInt32();
 				    continue;
 				    }
 			    case 7:
-				    {if (((object) obj) == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
 					obj.TotalGold = reader.ReadInt32();
 				    continue;
 				    }
 			    case 8:
-				    {if (((object) obj) == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
 					obj.EncounterCounter = reader.ReadInt32();
 				    continue;
 				    }
 			    case 9:
-				    {if (((object) obj) == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
 					
 					
 					
@@ -75,99 +75,99 @@ public sealed partial class DorvaLor : TypeModel {
 						newVal.Add(item);
 					} while (reader.TryReadFieldHeader(fieldNumber));
 					
-					if (((object) oldVal) != ((object) newVal)) obj.TokenOwnerData = newVal;
+					if (oldVal != newVal) obj.TokenOwnerData = newVal;
 				    continue;
 				    }
 			    case 10:
-				    {if (((object) obj) == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
 					obj.GoldTokenLost = reader.ReadBoolean();
 				    continue;
 				    }
 			    case 12:
-				    {if (((object) obj) == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
 					obj.Fame = reader.ReadInt32();
 				    continue;
 				    }
 			    case 13:
-				    {if (((object) obj) == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
 					obj.TotalFame = reader.ReadInt32();
 				    continue;
 				    }
 			    case 14:
-				    {if (((object) obj) == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
 					var token = ProtoReader.StartSubItem(reader);
 					var value = Read(obj.LastShieldCardData, reader);
 					ProtoReader.EndSubItem(token, reader);
-					if (((object) value) != null) obj.LastShieldCardData = value;
+					if (value != null) obj.LastShieldCardData = value;
 				    continue;
 				    }
 			    case 15:
-				    {if (((object) obj) == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
 					obj.DefenceArmour = reader.ReadSingle();
 				    continue;
 				    }
 			    case 16:
-				    {if (((object) obj) == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
 					obj.DefenceHelm = reader.ReadSingle();
 				    continue;
 				    }
 			    case 17:
-				    {if (((object) obj) == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
 					obj.DefenceShield = reader.ReadSingle();
 				    continue;
 				    }
 			    case 18:
-				    {if (((object) obj) == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
 					obj.DefenceRings = reader.ReadSingle();
 				    continue;
 				    }
 			    case 19:
-				    {if (((object) obj) == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
 					obj.DefenceTotal = reader.ReadSingle();
 				    continue;
 				    }
 			    case 20:
-				    {if (((object) obj) == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
 					obj.TotalHealingEating = reader.ReadSingle();
 				    continue;
 				    }
 			    case 21:
-				    {if (((object) obj) == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
 					obj.TotalHealingFortune = reader.ReadSingle();
 				    continue;
 				    }
 			    case 22:
-				    {if (((object) obj) == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
 					obj.TotalHealingCombat = reader.ReadSingle();
 				    continue;
 				    }
 			    case 23:
-				    {if (((object) obj) == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
 					obj.TotalHealingOther = reader.ReadSingle();
 				    continue;
 				    }
 			    case 24:
-				    {if (((object) obj) == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
 					obj.TotalDamageEating = reader.ReadSingle();
 				    continue;
 				    }
 			    case 25:
-				    {if (((object) obj) == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
 					obj.TotalDamageFortune = reader.ReadSingle();
 				    continue;
 				    }
 			    case 26:
-				    {if (((object) obj) == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
 					obj.TotalDamageCombat = reader.ReadSingle();
 				    continue;
 				    }
 			    case 27:
-				    {if (((object) obj) == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
 					obj.TotalDamageOther = reader.ReadSingle();
 				    continue;
 				    }
 			    case 28:
-				    {if (((object) obj) == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
 					
 					
 					
@@ -187,46 +187,46 @@ public sealed partial class DorvaLor : TypeModel {
 						((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<string,System.Collections.Generic.List<string>>>) newVal).Add(item);
 					} while (reader.TryReadFieldHeader(fieldNumber));
 					
-					if (((object) oldVal) != ((object) newVal)) obj.ShardTypeData = newVal;
+					if (oldVal != newVal) obj.ShardTypeData = newVal;
 				    continue;
 				    }
 			    case 29:
-				    {if (((object) obj) == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
 					var token = ProtoReader.StartSubItem(reader);
 					var value = Read(obj.RunScore, reader);
 					ProtoReader.EndSubItem(token, reader);
-					if (((object) value) != null) obj.RunScore = value;
+					if (value != null) obj.RunScore = value;
 				    continue;
 				    }
 			    case 30:
-				    {if (((object) obj) == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
 					obj.Poison = reader.ReadInt32();
 				    continue;
 				    }
 			    case 31:
-				    {if (((object) obj) == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
 					obj.PoisonCounter = reader.ReadInt32();
 				    continue;
 				    }
 			    case 32:
-				    {if (((object) obj) == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
 					obj.ApprenticeCombat = reader.ReadBoolean();
 				    continue;
 				    }
 			    default:
-				    {if (((object) obj) == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
 					reader.SkipField();
 				    continue;
 				    }
 			}
 		}
-		if (((object) obj) == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
+		if (obj == null) { obj = new PlayerData(); ProtoReader.NoteObject(obj, reader); }
 		return obj;
 	}
 
 	private static void Write(PlayerDeckData obj, ProtoWriter writer)
 	{
-		if (((object) obj).GetType() != typeof(PlayerDeckData)) TypeModel.ThrowUnexpectedSubtype(typeof(PlayerDeckData), obj.GetType());
+		if (obj.GetType() != typeof(PlayerDeckData)) TypeModel.ThrowUnexpectedSubtype(typeof(PlayerDeckData), obj.GetType());
 		
 		var list = obj.EncounterCardData;
 		if (list != null) foreach(var item in list) {
@@ -260,13 +260,13 @@ public sealed partial class DorvaLor : TypeModel {
 			ProtoWriter.EndSubItem(token, writer);
 		}
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-		ProtoWriter.WriteBoolean((bool) obj.AutoEncounter, writer);
+		ProtoWriter.WriteBoolean(obj.AutoEncounter, writer);
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-		ProtoWriter.WriteBoolean((bool) obj.AutoEquipment, writer);
+		ProtoWriter.WriteBoolean(obj.AutoEquipment, writer);
 		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-		ProtoWriter.WriteBoolean((bool) obj.AutoCompanion, writer);
+		ProtoWriter.WriteBoolean(obj.AutoCompanion, writer);
 		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-		ProtoWriter.WriteBoolean((bool) obj.AutoLoadout, writer);
+		ProtoWriter.WriteBoolean(obj.AutoLoadout, writer);
 	}
 
 	private static PlayerDeckData Read(PlayerDeckData obj, ProtoReader reader)
@@ -276,7 +276,7 @@ public sealed partial class DorvaLor : TypeModel {
 			switch (reader.FieldNumber)
 			{
 			    case 1:
-				    {if (((object) obj) == null) { obj = new PlayerDeckData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerDeckData(); ProtoReader.NoteObject(obj, reader); }
 					
 					
 					
@@ -296,11 +296,11 @@ public sealed partial class DorvaLor : TypeModel {
 						newVal.Add(item);
 					} while (reader.TryReadFieldHeader(fieldNumber));
 					
-					if (((object) oldVal) != ((object) newVal)) obj.EncounterCardData = newVal;
+					if (oldVal != newVal) obj.EncounterCardData = newVal;
 				    continue;
 				    }
 			    case 2:
-				    {if (((object) obj) == null) { obj = new PlayerDeckData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerDeckData(); ProtoReader.NoteObject(obj, reader); }
 					
 					
 					
@@ -320,11 +320,11 @@ public sealed partial class DorvaLor : TypeModel {
 						newVal.Add(item);
 					} while (reader.TryReadFieldHeader(fieldNumber));
 					
-					if (((object) oldVal) != ((object) newVal)) obj.EquipmentCardData = newVal;
+					if (oldVal != newVal) obj.EquipmentCardData = newVal;
 				    continue;
 				    }
 			    case 3:
-				    {if (((object) obj) == null) { obj = new PlayerDeckData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerDeckData(); ProtoReader.NoteObject(obj, reader); }
 					
 					
 					
@@ -344,11 +344,11 @@ public sealed partial class DorvaLor : TypeModel {
 						newVal.Add(item);
 					} while (reader.TryReadFieldHeader(fieldNumber));
 					
-					if (((object) oldVal) != ((object) newVal)) obj.CompanionCardData = newVal;
+					if (oldVal != newVal) obj.CompanionCardData = newVal;
 				    continue;
 				    }
 			    case 4:
-				    {if (((object) obj) == null) { obj = new PlayerDeckData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerDeckData(); ProtoReader.NoteObject(obj, reader); }
 					
 					
 					
@@ -368,43 +368,43 @@ public sealed partial class DorvaLor : TypeModel {
 						newVal.Add(item);
 					} while (reader.TryReadFieldHeader(fieldNumber));
 					
-					if (((object) oldVal) != ((object) newVal)) obj.LoadoutCardData = newVal;
+					if (oldVal != newVal) obj.LoadoutCardData = newVal;
 				    continue;
 				    }
 			    case 5:
-				    {if (((object) obj) == null) { obj = new PlayerDeckData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerDeckData(); ProtoReader.NoteObject(obj, reader); }
 					obj.AutoEncounter = reader.ReadBoolean();
 				    continue;
 				    }
 			    case 6:
-				    {if (((object) obj) == null) { obj = new PlayerDeckData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerDeckData(); ProtoReader.NoteObject(obj, reader); }
 					obj.AutoEquipment = reader.ReadBoolean();
 				    continue;
 				    }
 			    case 7:
-				    {if (((object) obj) == null) { obj = new PlayerDeckData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerDeckData(); ProtoReader.NoteObject(obj, reader); }
 					obj.AutoCompanion = reader.ReadBoolean();
 				    continue;
 				    }
 			    case 8:
-				    {if (((object) obj) == null) { obj = new PlayerDeckData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerDeckData(); ProtoReader.NoteObject(obj, reader); }
 					obj.AutoLoadout = reader.ReadBoolean();
 				    continue;
 				    }
 			    default:
-				    {if (((object) obj) == null) { obj = new PlayerDeckData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new PlayerDeckData(); ProtoReader.NoteObject(obj, reader); }
 					reader.SkipField();
 				    continue;
 				    }
 			}
 		}
-		if (((object) obj) == null) { obj = new PlayerDeckData(); ProtoReader.NoteObject(obj, reader); }
+		if (obj == null) { obj = new PlayerDeckData(); ProtoReader.NoteObject(obj, reader); }
 		return obj;
 	}
 
 	private static void Write(ProfileCollectionData obj, ProtoWriter writer)
 	{
-		if (((object) obj).GetType() != typeof(ProfileCollectionData)) TypeModel.ThrowUnexpectedSubtype(typeof(ProfileCollectionData), obj.GetType());
+		if (obj.GetType() != typeof(ProfileCollectionData)) TypeModel.ThrowUnexpectedSubtype(typeof(ProfileCollectionData), obj.GetType());
 		
 		var list = obj.Slots;
 		if (list != null) foreach(var item in list) {
@@ -436,7 +436,7 @@ public sealed partial class DorvaLor : TypeModel {
 			switch (reader.FieldNumber)
 			{
 			    case 1:
-				    {if (((object) obj) == null) { obj = new ProfileCollectionData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new ProfileCollectionData(); ProtoReader.NoteObject(obj, reader); }
 					
 					
 					
@@ -456,19 +456,19 @@ public sealed partial class DorvaLor : TypeModel {
 						newVal.Add(item);
 					} while (reader.TryReadFieldHeader(fieldNumber));
 					
-					if (((object) oldVal) != ((object) newVal)) obj.Slots = newVal;
+					if (oldVal != newVal) obj.Slots = newVal;
 				    continue;
 				    }
 			    case 2:
-				    {if (((object) obj) == null) { obj = new ProfileCollectionData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new ProfileCollectionData(); ProtoReader.NoteObject(obj, reader); }
 					var token = ProtoReader.StartSubItem(reader);
 					var value = Read(obj.GlobalKeyData, reader);
 					ProtoReader.EndSubItem(token, reader);
-					if (((object) value) != null) obj.GlobalKeyData = value;
+					if (value != null) obj.GlobalKeyData = value;
 				    continue;
 				    }
 			    case 3:
-				    {if (((object) obj) == null) { obj = new ProfileCollectionData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new ProfileCollectionData(); ProtoReader.NoteObject(obj, reader); }
 					
 					
 					
@@ -485,17 +485,17 @@ public sealed partial class DorvaLor : TypeModel {
 						newVal.Add(reader.ReadString());
 					} while (reader.TryReadFieldHeader(fieldNumber));
 					
-					if (((object) oldVal) != ((object) newVal)) obj.ActivatedFreeAddons = newVal;
+					if (oldVal != newVal) obj.ActivatedFreeAddons = newVal;
 				    continue;
 				    }
 			    default:
-				    {if (((object) obj) == null) { obj = new ProfileCollectionData(); ProtoReader.NoteObject(obj, reader); }
+				    {if (obj == null) { obj = new ProfileCollectionData(); ProtoReader.NoteObject(obj, reader); }
 					reader.SkipField();
 				    continue;
 				    }
 			}
 		}
-		if (((object) obj) == null) { obj = new ProfileCollectionData(); ProtoReader.NoteObject(obj, reader); }
+		if (obj == null) { obj = new ProfileCollectionData(); ProtoReader.NoteObject(obj, reader); }
 		return obj;
 	}
     #pragma warning restore 0169, 0618, 0612, 0251

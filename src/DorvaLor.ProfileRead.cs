@@ -436,8 +436,8 @@ using ProtoBuf.Meta;
 
         private static void Write(global::GarmeTec.QuestCardMetaModifierData instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)instance).GetType() != typeof(global::GarmeTec.QuestCardMetaModifierData))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GarmeTec.QuestCardMetaModifierData), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::GarmeTec.QuestCardMetaModifierData))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GarmeTec.QuestCardMetaModifierData), instance.GetType());
         }
 
 		private static global::GarmeTec.QuestCardMetaModifierData Read(global::GarmeTec.QuestCardMetaModifierData instance, global::ProtoBuf.ProtoReader source)
@@ -461,8 +461,8 @@ using ProtoBuf.Meta;
 
         private static void Write(global::GarmeTec.RuleChangeData instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)instance).GetType() != typeof(global::GarmeTec.RuleChangeData))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GarmeTec.RuleChangeData), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::GarmeTec.RuleChangeData))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::GarmeTec.RuleChangeData), instance.GetType());
             {
                 string tmp0 = instance.@Id;
                 if ((tmp0 != null))

@@ -496,7 +496,7 @@ public sealed partial class DorvaLor : TypeModel
 														SaveData saveData20 = obj;
 														CompanionCardData companionCardData = saveData20.CompanionCardData;
 														SubItemToken token = ProtoReader.StartSubItem(reader);
-														CompanionCardData companionCardData2 = (CompanionCardData)((object)DorvaLor.Read((CardData)companionCardData, reader));
+														CompanionCardData companionCardData2 = (CompanionCardData)DorvaLor.Read((CardData)companionCardData, reader);
 														ProtoReader.EndSubItem(token, reader);
 														if (companionCardData2 != null)
 														{

@@ -82,7 +82,7 @@ public sealed partial class DorvaLor : TypeModel
 
 	protected override int GetKeyImpl(Type type)
 	{
-		switch (((IList)knownTypes).IndexOf((object)type))
+		switch (((IList)knownTypes).IndexOf(type))
 		{
 		case 0:
 		case 1:
@@ -95,7 +95,7 @@ public sealed partial class DorvaLor : TypeModel
 		case 4:
 			return 19;
 		default:
-			return ((IList)knownTypes).IndexOf((object)type);
+			return ((IList)knownTypes).IndexOf(type);
 		}
 	}
 
