@@ -442,11 +442,10 @@ public sealed partial class DorvaLor : TypeModel {
 				}
 				int fieldNumber = source.FieldNumber;
 				do {
-					List<GarmeTec.AdventureTrackingData> value2 = value;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					GarmeTec.AdventureTrackingData completedAdventure = DorvaLor.Read((GarmeTec.AdventureTrackingData)null, source);
 					ProtoReader.EndSubItem(token, source);
-					value2.Add(completedAdventure);
+					value.Add(completedAdventure);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 				List<GarmeTec.AdventureTrackingData> list2 = (list != value) ? value : null;
@@ -583,11 +582,10 @@ public sealed partial class DorvaLor : TypeModel {
 				}
 				int fieldNumber = source.FieldNumber;
 				do {
-					List<GarmeTec.AnalyticsTrialOutcomeData> value3 = value2;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					GarmeTec.AnalyticsTrialOutcomeData trialOutcome = DorvaLor.Read((GarmeTec.AnalyticsTrialOutcomeData)null, source);
 					ProtoReader.EndSubItem(token, source);
-					value3.Add(trialOutcome);
+					value2.Add(trialOutcome);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 				List<GarmeTec.AnalyticsTrialOutcomeData> list4 = (list3 != value2) ? value2 : null;

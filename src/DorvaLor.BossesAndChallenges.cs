@@ -380,11 +380,10 @@ public sealed partial class DorvaLor : TypeModel
 					int fieldNumber = protoReader.FieldNumber;
 					do
 					{
-						List<BossCreatureSaveData> items = list;
 						SubItemToken subItemToken = ProtoReader.StartSubItem(protoReader);
 						BossCreatureSaveData value = DorvaLor.Read((BossCreatureSaveData)null, protoReader);
 						ProtoReader.EndSubItem(subItemToken, protoReader);
-						items.Add(value);
+						list.Add(value);
 					}
 					while (protoReader.TryReadFieldHeader(fieldNumber));
 					List<BossCreatureSaveData> result = (creatureSaveData == list) ? null : list;
@@ -474,11 +473,10 @@ public sealed partial class DorvaLor : TypeModel
 					int fieldNumber = protoReader.FieldNumber;
 					do
 					{
-						List<CardData> items = list;
 						SubItemToken subItemToken = ProtoReader.StartSubItem(protoReader);
 						CardData value = DorvaLor.Read((CardData)null, protoReader);
 						ProtoReader.EndSubItem(subItemToken, protoReader);
-						items.Add(value);
+						list.Add(value);
 					}
 					while (protoReader.TryReadFieldHeader(fieldNumber));
 					List<CardData> result = (cardData == list) ? null : list;

@@ -150,8 +150,8 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
                     List<GarmeTec.ObjectiveChannelData> channels = channelOwner.ObjectiveChannelData, originalChannels = channels;
                     if(channels is null) { channels = new List<GarmeTec.ObjectiveChannelData>(); }
                     int fieldNumber = state.FieldNumber;
-                    do { List<GarmeTec.ObjectiveChannelData> channelList = channels;
-                        var tok = ProtoReader.StartSubItem(state); GarmeTec.ObjectiveChannelData channel = Read(default(GarmeTec.ObjectiveChannelData), state) ; ProtoReader.EndSubItem(tok, state); channelList.Add(channel);
+                    do {
+                        var tok = ProtoReader.StartSubItem(state); GarmeTec.ObjectiveChannelData channel = Read(default(GarmeTec.ObjectiveChannelData), state) ; ProtoReader.EndSubItem(tok, state); channels.Add(channel);
                     } while (state.TryReadFieldHeader(fieldNumber));
                     object replacedChannels = (channels != originalChannels) ? channels : null;
                     if (replacedChannels is null) {} else { channelOwner.ObjectiveChannelData = channels; } }
@@ -202,8 +202,8 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
                     List<GarmeTec.FactionRuleChangeData> ruleChanges = ruleOwner.FactionRuleChangeData, originalRuleChanges = ruleChanges;
                     if(ruleChanges is null) { ruleChanges = new List<GarmeTec.FactionRuleChangeData>(); }
                     int fieldNumber = state.FieldNumber;
-                    do { List<GarmeTec.FactionRuleChangeData> ruleList = ruleChanges;
-                        var tok = ProtoReader.StartSubItem(state); GarmeTec.FactionRuleChangeData ruleChange = Read(default(GarmeTec.FactionRuleChangeData), state) ; ProtoReader.EndSubItem(tok, state); ruleList.Add(ruleChange);
+                    do {
+                        var tok = ProtoReader.StartSubItem(state); GarmeTec.FactionRuleChangeData ruleChange = Read(default(GarmeTec.FactionRuleChangeData), state) ; ProtoReader.EndSubItem(tok, state); ruleChanges.Add(ruleChange);
                     } while (state.TryReadFieldHeader(fieldNumber));
                     object replacedRuleChanges = (ruleChanges != originalRuleChanges) ? ruleChanges : null;
                     if (replacedRuleChanges is null) {} else { ruleOwner.FactionRuleChangeData = ruleChanges; } }
@@ -273,8 +273,8 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
                     List<GarmeTec.CombatStatsData> statsList = statsOwner.CombatStatsData, originalStatsList = statsList;
                     if(statsList is null) { statsList = new List<GarmeTec.CombatStatsData>(); }
                     int fieldNumber = state.FieldNumber;
-                    do { List<GarmeTec.CombatStatsData> targetList = statsList;
-                        var tok = ProtoReader.StartSubItem(state); GarmeTec.CombatStatsData stats = Read(default(GarmeTec.CombatStatsData), state) ; ProtoReader.EndSubItem(tok, state); targetList.Add(stats);
+                    do {
+                        var tok = ProtoReader.StartSubItem(state); GarmeTec.CombatStatsData stats = Read(default(GarmeTec.CombatStatsData), state) ; ProtoReader.EndSubItem(tok, state); statsList.Add(stats);
                     } while (state.TryReadFieldHeader(fieldNumber));
                     object replacedStatsList = (statsList != originalStatsList) ? statsList : null;
                     if (replacedStatsList is null) {} else { statsOwner.CombatStatsData = statsList; } }

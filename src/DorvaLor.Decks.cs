@@ -25,11 +25,10 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel
 				int fieldNumber2 = source.FieldNumber;
 				do
 				{
-					global::System.Collections.Generic.List<global::GarmeTec.CardData> cardData = list;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					global::GarmeTec.CardData item = global::DorvaLor.Read((global::GarmeTec.CardData)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-					cardData.Add(item);
+					list.Add(item);
 				}
 				while (source.TryReadFieldHeader(fieldNumber2));
 				global::System.Collections.Generic.List<global::GarmeTec.CardData> tmp = ((list == existing) ? null : list);
@@ -57,11 +56,10 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel
 				int fieldNumber3 = source.FieldNumber;
 				do
 				{
-					global::System.Collections.Generic.List<global::GarmeTec.CardData> cardData2 = list2;
 					global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					global::GarmeTec.CardData item2 = global::DorvaLor.Read((global::GarmeTec.CardData)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
-					cardData2.Add(item2);
+					list2.Add(item2);
 				}
 				while (source.TryReadFieldHeader(fieldNumber3));
 				global::System.Collections.Generic.List<global::GarmeTec.CardData> tmp2 = ((list2 == existing2) ? null : list2);
@@ -89,11 +87,10 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel
 				int fieldNumber4 = source.FieldNumber;
 				do
 				{
-					global::System.Collections.Generic.List<global::GarmeTec.CardData> cardData3 = list3;
 					global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					global::GarmeTec.CardData item3 = global::DorvaLor.Read((global::GarmeTec.CardData)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token3, source);
-					cardData3.Add(item3);
+					list3.Add(item3);
 				}
 				while (source.TryReadFieldHeader(fieldNumber4));
 				global::System.Collections.Generic.List<global::GarmeTec.CardData> tmp3 = ((list3 == existing3) ? null : list3);
@@ -121,11 +118,10 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel
 				int fieldNumber5 = source.FieldNumber;
 				do
 				{
-					global::System.Collections.Generic.List<global::GarmeTec.CardData> cardData4 = list4;
 					global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					global::GarmeTec.CardData item4 = global::DorvaLor.Read((global::GarmeTec.CardData)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token4, source);
-					cardData4.Add(item4);
+					list4.Add(item4);
 				}
 				while (source.TryReadFieldHeader(fieldNumber5));
 				global::System.Collections.Generic.List<global::GarmeTec.CardData> tmp4 = ((list4 == existing4) ? null : list4);
@@ -153,11 +149,10 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel
 				int fieldNumber6 = source.FieldNumber;
 				do
 				{
-					global::System.Collections.Generic.List<global::GarmeTec.CardData> cardData5 = list5;
 					global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					global::GarmeTec.CardData item5 = global::DorvaLor.Read((global::GarmeTec.CardData)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
-					cardData5.Add(item5);
+					list5.Add(item5);
 				}
 				while (source.TryReadFieldHeader(fieldNumber6));
 				global::System.Collections.Generic.List<global::GarmeTec.CardData> tmp5 = ((list5 == existing5) ? null : list5);
@@ -185,11 +180,10 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel
 				int fieldNumber7 = source.FieldNumber;
 				do
 				{
-					global::System.Collections.Generic.List<global::GarmeTec.CardData> cardData6 = list6;
 					global::ProtoBuf.SubItemToken token6 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					global::GarmeTec.CardData item6 = global::DorvaLor.Read((global::GarmeTec.CardData)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token6, source);
-					cardData6.Add(item6);
+					list6.Add(item6);
 				}
 				while (source.TryReadFieldHeader(fieldNumber7));
 				global::System.Collections.Generic.List<global::GarmeTec.CardData> tmp6 = ((list6 == existing6) ? null : list6);
@@ -217,11 +211,10 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel
 				int fieldNumber8 = source.FieldNumber;
 				do
 				{
-					global::System.Collections.Generic.List<global::GarmeTec.CardData> cardData7 = list7;
 					global::ProtoBuf.SubItemToken token7 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					global::GarmeTec.CardData item7 = global::DorvaLor.Read((global::GarmeTec.CardData)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token7, source);
-					cardData7.Add(item7);
+					list7.Add(item7);
 				}
 				while (source.TryReadFieldHeader(fieldNumber8));
 				global::System.Collections.Generic.List<global::GarmeTec.CardData> tmp7 = ((list7 == existing7) ? null : list7);
@@ -249,11 +242,10 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel
 				int fieldNumber9 = source.FieldNumber;
 				do
 				{
-					global::System.Collections.Generic.List<global::GarmeTec.CardData> cardData8 = list8;
 					global::ProtoBuf.SubItemToken token8 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					global::GarmeTec.CardData item8 = global::DorvaLor.Read((global::GarmeTec.CardData)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token8, source);
-					cardData8.Add(item8);
+					list8.Add(item8);
 				}
 				while (source.TryReadFieldHeader(fieldNumber9));
 				global::System.Collections.Generic.List<global::GarmeTec.CardData> tmp8 = ((list8 == existing8) ? null : list8);
@@ -281,11 +273,10 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel
 				int fieldNumber10 = source.FieldNumber;
 				do
 				{
-					global::System.Collections.Generic.List<global::GarmeTec.CardData> cardData9 = list9;
 					global::ProtoBuf.SubItemToken token9 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					global::GarmeTec.CardData item9 = global::DorvaLor.Read((global::GarmeTec.CardData)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token9, source);
-					cardData9.Add(item9);
+					list9.Add(item9);
 				}
 				while (source.TryReadFieldHeader(fieldNumber10));
 				global::System.Collections.Generic.List<global::GarmeTec.CardData> tmp9 = ((list9 == existing9) ? null : list9);
@@ -313,11 +304,10 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel
 				int fieldNumber11 = source.FieldNumber;
 				do
 				{
-					global::System.Collections.Generic.List<global::GarmeTec.CardData> cardData10 = list10;
 					global::ProtoBuf.SubItemToken token10 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					global::GarmeTec.CardData item10 = global::DorvaLor.Read((global::GarmeTec.CardData)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token10, source);
-					cardData10.Add(item10);
+					list10.Add(item10);
 				}
 				while (source.TryReadFieldHeader(fieldNumber11));
 				global::System.Collections.Generic.List<global::GarmeTec.CardData> tmp10 = ((list10 == existing10) ? null : list10);
@@ -345,11 +335,10 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel
 				int fieldNumber12 = source.FieldNumber;
 				do
 				{
-					global::System.Collections.Generic.List<global::GarmeTec.CardData> cardData11 = list11;
 					global::ProtoBuf.SubItemToken token11 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					global::GarmeTec.CardData item11 = global::DorvaLor.Read((global::GarmeTec.CardData)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token11, source);
-					cardData11.Add(item11);
+					list11.Add(item11);
 				}
 				while (source.TryReadFieldHeader(fieldNumber12));
 				global::System.Collections.Generic.List<global::GarmeTec.CardData> tmp11 = ((list11 == existing11) ? null : list11);
@@ -377,11 +366,10 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel
 				int fieldNumber13 = source.FieldNumber;
 				do
 				{
-					global::System.Collections.Generic.List<global::GarmeTec.CardData> cardData12 = list12;
 					global::ProtoBuf.SubItemToken token12 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					global::GarmeTec.CardData item12 = global::DorvaLor.Read((global::GarmeTec.CardData)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token12, source);
-					cardData12.Add(item12);
+					list12.Add(item12);
 				}
 				while (source.TryReadFieldHeader(fieldNumber13));
 				global::System.Collections.Generic.List<global::GarmeTec.CardData> tmp12 = ((list12 == existing12) ? null : list12);
@@ -409,11 +397,10 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel
 				int fieldNumber14 = source.FieldNumber;
 				do
 				{
-					global::System.Collections.Generic.List<global::GarmeTec.CardData> cardData13 = list13;
 					global::ProtoBuf.SubItemToken token13 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					global::GarmeTec.CardData item13 = global::DorvaLor.Read((global::GarmeTec.CardData)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token13, source);
-					cardData13.Add(item13);
+					list13.Add(item13);
 				}
 				while (source.TryReadFieldHeader(fieldNumber14));
 				global::System.Collections.Generic.List<global::GarmeTec.CardData> tmp13 = ((list13 == existing13) ? null : list13);
@@ -441,11 +428,10 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel
 				int fieldNumber15 = source.FieldNumber;
 				do
 				{
-					global::System.Collections.Generic.List<global::GarmeTec.CardData> cardData14 = list14;
 					global::ProtoBuf.SubItemToken token14 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					global::GarmeTec.CardData item14 = global::DorvaLor.Read((global::GarmeTec.CardData)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token14, source);
-					cardData14.Add(item14);
+					list14.Add(item14);
 				}
 				while (source.TryReadFieldHeader(fieldNumber15));
 				global::System.Collections.Generic.List<global::GarmeTec.CardData> tmp14 = ((list14 == existing14) ? null : list14);
@@ -473,11 +459,10 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel
 				int fieldNumber16 = source.FieldNumber;
 				do
 				{
-					global::System.Collections.Generic.List<global::GarmeTec.CardData> cardData15 = list15;
 					global::ProtoBuf.SubItemToken token15 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					global::GarmeTec.CardData item15 = global::DorvaLor.Read((global::GarmeTec.CardData)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token15, source);
-					cardData15.Add(item15);
+					list15.Add(item15);
 				}
 				while (source.TryReadFieldHeader(fieldNumber16));
 				global::System.Collections.Generic.List<global::GarmeTec.CardData> tmp15 = ((list15 == existing15) ? null : list15);
@@ -505,11 +490,10 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel
 				int fieldNumber17 = source.FieldNumber;
 				do
 				{
-					global::System.Collections.Generic.List<global::GarmeTec.CardData> cardData16 = list16;
 					global::ProtoBuf.SubItemToken token16 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					global::GarmeTec.CardData item16 = global::DorvaLor.Read((global::GarmeTec.CardData)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token16, source);
-					cardData16.Add(item16);
+					list16.Add(item16);
 				}
 				while (source.TryReadFieldHeader(fieldNumber17));
 				global::System.Collections.Generic.List<global::GarmeTec.CardData> tmp16 = ((list16 == existing16) ? null : list16);
@@ -537,11 +521,10 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel
 				int fieldNumber18 = source.FieldNumber;
 				do
 				{
-					global::System.Collections.Generic.List<global::GarmeTec.CardData> cardData17 = list17;
 					global::ProtoBuf.SubItemToken token17 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					global::GarmeTec.CardData item17 = global::DorvaLor.Read((global::GarmeTec.CardData)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token17, source);
-					cardData17.Add(item17);
+					list17.Add(item17);
 				}
 				while (source.TryReadFieldHeader(fieldNumber18));
 				global::System.Collections.Generic.List<global::GarmeTec.CardData> tmp17 = ((list17 == existing17) ? null : list17);
@@ -569,11 +552,10 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel
 				int fieldNumber19 = source.FieldNumber;
 				do
 				{
-					global::System.Collections.Generic.List<global::GarmeTec.CardData> cardData18 = list18;
 					global::ProtoBuf.SubItemToken token18 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					global::GarmeTec.CardData item18 = global::DorvaLor.Read((global::GarmeTec.CardData)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token18, source);
-					cardData18.Add(item18);
+					list18.Add(item18);
 				}
 				while (source.TryReadFieldHeader(fieldNumber19));
 				global::System.Collections.Generic.List<global::GarmeTec.CardData> tmp18 = ((list18 == existing18) ? null : list18);
@@ -601,11 +583,10 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel
 				int fieldNumber20 = source.FieldNumber;
 				do
 				{
-					global::System.Collections.Generic.List<global::GarmeTec.CardData> cardData19 = list19;
 					global::ProtoBuf.SubItemToken token19 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					global::GarmeTec.CardData item19 = global::DorvaLor.Read((global::GarmeTec.CardData)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token19, source);
-					cardData19.Add(item19);
+					list19.Add(item19);
 				}
 				while (source.TryReadFieldHeader(fieldNumber20));
 				global::System.Collections.Generic.List<global::GarmeTec.CardData> tmp19 = ((list19 == existing19) ? null : list19);
@@ -633,11 +614,10 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel
 				int fieldNumber21 = source.FieldNumber;
 				do
 				{
-					global::System.Collections.Generic.List<global::GarmeTec.CardData> cardData20 = list20;
 					global::ProtoBuf.SubItemToken token20 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					global::GarmeTec.CardData item20 = global::DorvaLor.Read((global::GarmeTec.CardData)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token20, source);
-					cardData20.Add(item20);
+					list20.Add(item20);
 				}
 				while (source.TryReadFieldHeader(fieldNumber21));
 				global::System.Collections.Generic.List<global::GarmeTec.CardData> tmp20 = ((list20 == existing20) ? null : list20);
@@ -665,11 +645,10 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel
 				int fieldNumber22 = source.FieldNumber;
 				do
 				{
-					global::System.Collections.Generic.List<global::GarmeTec.CardData> cardData21 = list21;
 					global::ProtoBuf.SubItemToken token21 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					global::GarmeTec.CardData item21 = global::DorvaLor.Read((global::GarmeTec.CardData)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token21, source);
-					cardData21.Add(item21);
+					list21.Add(item21);
 				}
 				while (source.TryReadFieldHeader(fieldNumber22));
 				global::System.Collections.Generic.List<global::GarmeTec.CardData> tmp21 = ((list21 == existing21) ? null : list21);
@@ -697,11 +676,10 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel
 				int fieldNumber23 = source.FieldNumber;
 				do
 				{
-					global::System.Collections.Generic.List<global::GarmeTec.CardData> cardData22 = list22;
 					global::ProtoBuf.SubItemToken token22 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					global::GarmeTec.CardData item22 = global::DorvaLor.Read((global::GarmeTec.CardData)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token22, source);
-					cardData22.Add(item22);
+					list22.Add(item22);
 				}
 				while (source.TryReadFieldHeader(fieldNumber23));
 				global::System.Collections.Generic.List<global::GarmeTec.CardData> tmp22 = ((list22 == existing22) ? null : list22);
@@ -729,11 +707,10 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel
 				int fieldNumber24 = source.FieldNumber;
 				do
 				{
-					global::System.Collections.Generic.List<global::GarmeTec.CardData> cardData23 = list23;
 					global::ProtoBuf.SubItemToken token23 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					global::GarmeTec.CardData item23 = global::DorvaLor.Read((global::GarmeTec.CardData)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token23, source);
-					cardData23.Add(item23);
+					list23.Add(item23);
 				}
 				while (source.TryReadFieldHeader(fieldNumber24));
 				global::System.Collections.Generic.List<global::GarmeTec.CardData> tmp23 = ((list23 == existing23) ? null : list23);
@@ -761,11 +738,10 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel
 				int fieldNumber25 = source.FieldNumber;
 				do
 				{
-					global::System.Collections.Generic.List<global::GarmeTec.CardData> cardData24 = list24;
 					global::ProtoBuf.SubItemToken token24 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					global::GarmeTec.CardData item24 = global::DorvaLor.Read((global::GarmeTec.CardData)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token24, source);
-					cardData24.Add(item24);
+					list24.Add(item24);
 				}
 				while (source.TryReadFieldHeader(fieldNumber25));
 				global::System.Collections.Generic.List<global::GarmeTec.CardData> tmp24 = ((list24 == existing24) ? null : list24);
@@ -793,11 +769,10 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel
 				int fieldNumber26 = source.FieldNumber;
 				do
 				{
-					global::System.Collections.Generic.List<global::GarmeTec.CardData> cardData25 = list25;
 					global::ProtoBuf.SubItemToken token25 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					global::GarmeTec.CardData item25 = global::DorvaLor.Read((global::GarmeTec.CardData)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token25, source);
-					cardData25.Add(item25);
+					list25.Add(item25);
 				}
 				while (source.TryReadFieldHeader(fieldNumber26));
 				global::System.Collections.Generic.List<global::GarmeTec.CardData> tmp25 = ((list25 == existing25) ? null : list25);

@@ -154,13 +154,10 @@ public sealed partial class DorvaLor : global::ProtoBuf.Meta.TypeModel {
 					}
 					int fieldNumber = source.FieldNumber;
 					do {
-						global::System.Collections.Generic.Dictionary<string, string> dictionary2 = stringKeys;
-						global::System.Collections.Generic.KeyValuePair<string, string> keyValuePair = default(global::System.Collections.Generic.KeyValuePair<string, string>);
-						global::System.Collections.Generic.KeyValuePair<string, string> obj2 = keyValuePair;
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						keyValuePair = DorvaLor.Read(obj2, source);
+						global::System.Collections.Generic.KeyValuePair<string, string> keyValuePair = DorvaLor.Read(default(global::System.Collections.Generic.KeyValuePair<string, string>), source);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-						((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<string, string>>)dictionary2).Add(keyValuePair);
+						((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<string, string>>)stringKeys).Add(keyValuePair);
 					}
 					while (source.TryReadFieldHeader(fieldNumber));
 					if (dictionary != stringKeys) {
@@ -182,13 +179,10 @@ public sealed partial class DorvaLor : global::ProtoBuf.Meta.TypeModel {
 					}
 					int fieldNumber2 = source.FieldNumber;
 					do {
-						global::System.Collections.Generic.Dictionary<string, int> dictionary4 = intKeys;
-						global::System.Collections.Generic.KeyValuePair<string, int> keyValuePair2 = default(global::System.Collections.Generic.KeyValuePair<string, int>);
-						global::System.Collections.Generic.KeyValuePair<string, int> obj3 = keyValuePair2;
 						global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						keyValuePair2 = DorvaLor.Read(obj3, source);
+						global::System.Collections.Generic.KeyValuePair<string, int> keyValuePair2 = DorvaLor.Read(default(global::System.Collections.Generic.KeyValuePair<string, int>), source);
 						global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
-						((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<string, int>>)dictionary4).Add(keyValuePair2);
+						((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<string, int>>)intKeys).Add(keyValuePair2);
 					}
 					while (source.TryReadFieldHeader(fieldNumber2));
 					if (dictionary3 != intKeys) {
@@ -210,13 +204,10 @@ public sealed partial class DorvaLor : global::ProtoBuf.Meta.TypeModel {
 					}
 					int fieldNumber3 = source.FieldNumber;
 					do {
-						global::System.Collections.Generic.Dictionary<string, float> dictionary6 = floatKeys;
-						global::System.Collections.Generic.KeyValuePair<string, float> keyValuePair3 = default(global::System.Collections.Generic.KeyValuePair<string, float>);
-						global::System.Collections.Generic.KeyValuePair<string, float> obj4 = keyValuePair3;
 						global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						keyValuePair3 = DorvaLor.Read(obj4, source);
+						global::System.Collections.Generic.KeyValuePair<string, float> keyValuePair3 = DorvaLor.Read(default(global::System.Collections.Generic.KeyValuePair<string, float>), source);
 						global::ProtoBuf.ProtoReader.EndSubItem(token3, source);
-						((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<string, float>>)dictionary6).Add(keyValuePair3);
+						((global::System.Collections.Generic.ICollection<global::System.Collections.Generic.KeyValuePair<string, float>>)floatKeys).Add(keyValuePair3);
 					}
 					while (source.TryReadFieldHeader(fieldNumber3));
 					if (dictionary5 != floatKeys) {
@@ -357,11 +348,10 @@ public sealed partial class DorvaLor : global::ProtoBuf.Meta.TypeModel {
 					}
 					int fieldNumber = source.FieldNumber;
 					do {
-						global::System.Collections.Generic.List<global::GarmeTec.CardData> list2 = mapDeck;
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						global::GarmeTec.CardData cardData = DorvaLor.Read((global::GarmeTec.CardData)null, source);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-						list2.Add(cardData);
+						mapDeck.Add(cardData);
 					}
 					while (source.TryReadFieldHeader(fieldNumber));
 					if (list != mapDeck) {
@@ -504,11 +494,10 @@ public sealed partial class DorvaLor : global::ProtoBuf.Meta.TypeModel {
 					global::System.Collections.Generic.List<global::GarmeTec.MapSlotData> list = new global::System.Collections.Generic.List<global::GarmeTec.MapSlotData>();
 					int fieldNumber = source.FieldNumber;
 					do {
-						global::System.Collections.Generic.List<global::GarmeTec.MapSlotData> list2 = list;
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						global::GarmeTec.MapSlotData mapSlotData = DorvaLor.Read((global::GarmeTec.MapSlotData)null, source);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-						list2.Add(mapSlotData);
+						list.Add(mapSlotData);
 					}
 					while (source.TryReadFieldHeader(fieldNumber));
 					global::GarmeTec.MapSlotData[] array = new global::GarmeTec.MapSlotData[list.Count];
@@ -624,11 +613,10 @@ public sealed partial class DorvaLor : global::ProtoBuf.Meta.TypeModel {
 					global::System.Collections.Generic.List<global::GarmeTec.MapWallData> list5 = new global::System.Collections.Generic.List<global::GarmeTec.MapWallData>();
 					int fieldNumber4 = source.FieldNumber;
 					do {
-						global::System.Collections.Generic.List<global::GarmeTec.MapWallData> list6 = list5;
 						global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						global::GarmeTec.MapWallData mapWallData = DorvaLor.Read((global::GarmeTec.MapWallData)null, source);
 						global::ProtoBuf.ProtoReader.EndSubItem(token4, source);
-						list6.Add(mapWallData);
+						list5.Add(mapWallData);
 					}
 					while (source.TryReadFieldHeader(fieldNumber4));
 					global::GarmeTec.MapWallData[] array2 = new global::GarmeTec.MapWallData[list5.Count];
@@ -650,11 +638,10 @@ public sealed partial class DorvaLor : global::ProtoBuf.Meta.TypeModel {
 					global::System.Collections.Generic.List<global::GarmeTec.MapWallData> list7 = new global::System.Collections.Generic.List<global::GarmeTec.MapWallData>();
 					int fieldNumber5 = source.FieldNumber;
 					do {
-						global::System.Collections.Generic.List<global::GarmeTec.MapWallData> list8 = list7;
 						global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						global::GarmeTec.MapWallData mapWallData2 = DorvaLor.Read((global::GarmeTec.MapWallData)null, source);
 						global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
-						list8.Add(mapWallData2);
+						list7.Add(mapWallData2);
 					}
 					while (source.TryReadFieldHeader(fieldNumber5));
 					global::GarmeTec.MapWallData[] array3 = new global::GarmeTec.MapWallData[list7.Count];

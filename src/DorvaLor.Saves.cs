@@ -587,13 +587,10 @@ public sealed partial class DorvaLor : TypeModel
 											int fieldNumber = reader.FieldNumber;
 											do
 											{
-												Dictionary<string, BlackboardData> dictionary2 = encounterBlackboardData;
-												KeyValuePair<string, BlackboardData> defaultInstance = default(KeyValuePair<string, BlackboardData>);
-												KeyValuePair<string, BlackboardData> keyValuePair = defaultInstance;
 												SubItemToken token = ProtoReader.StartSubItem(reader);
-												KeyValuePair<string, BlackboardData> item = DorvaLor.Read(keyValuePair, reader);
+												KeyValuePair<string, BlackboardData> item = DorvaLor.Read(default(KeyValuePair<string, BlackboardData>), reader);
 												ProtoReader.EndSubItem(token, reader);
-												((ICollection<KeyValuePair<string, BlackboardData>>)dictionary2).Add(item);
+												((ICollection<KeyValuePair<string, BlackboardData>>)encounterBlackboardData).Add(item);
 											}
 											while (reader.TryReadFieldHeader(fieldNumber));
 											Dictionary<string, BlackboardData> value8 = (dictionary == encounterBlackboardData) ? null : encounterBlackboardData;
@@ -622,13 +619,10 @@ public sealed partial class DorvaLor : TypeModel
 										int fieldNumber = reader.FieldNumber;
 										do
 										{
-											Dictionary<string, BlackboardData> dictionary3 = dictionary;
-											KeyValuePair<string, BlackboardData> defaultInstance = default(KeyValuePair<string, BlackboardData>);
-											KeyValuePair<string, BlackboardData> keyValuePair2 = defaultInstance;
 											SubItemToken token = ProtoReader.StartSubItem(reader);
-											KeyValuePair<string, BlackboardData> item2 = DorvaLor.Read(keyValuePair2, reader);
+											KeyValuePair<string, BlackboardData> item2 = DorvaLor.Read(default(KeyValuePair<string, BlackboardData>), reader);
 											ProtoReader.EndSubItem(token, reader);
-											((ICollection<KeyValuePair<string, BlackboardData>>)dictionary3).Add(item2);
+											((ICollection<KeyValuePair<string, BlackboardData>>)dictionary).Add(item2);
 										}
 										while (reader.TryReadFieldHeader(fieldNumber));
 										Dictionary<string, BlackboardData> value9 = (challengeBlackboardData == dictionary) ? null : dictionary;

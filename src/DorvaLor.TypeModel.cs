@@ -9,7 +9,7 @@ public sealed partial class DorvaLor : TypeModel
 {
 	private static KeyValuePair<int, List<ScoreItemData>> Read(KeyValuePair<int, List<ScoreItemData>> obj, ProtoReader reader)
 	{
-		int arg = obj.Key;
+		int key = obj.Key;
 		List<ScoreItemData> list = obj.Value;
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -20,7 +20,7 @@ public sealed partial class DorvaLor : TypeModel
 				reader.SkipField();
 				break;
 			case 1:
-				arg = reader.ReadInt32();
+				key = reader.ReadInt32();
 				break;
 			case 2:
 			{
@@ -31,18 +31,17 @@ public sealed partial class DorvaLor : TypeModel
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<ScoreItemData> list3 = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					ScoreItemData item = Read((ScoreItemData)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list3.Add(item);
+					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
 			}
 			}
 		}
-		obj = new KeyValuePair<int, List<ScoreItemData>>(arg, list);
+		obj = new KeyValuePair<int, List<ScoreItemData>>(key, list);
 		return obj;
 	}
 
@@ -58,7 +57,7 @@ public sealed partial class DorvaLor : TypeModel
 
 	private static KeyValuePair<int, int> Read(KeyValuePair<int, int> obj, ProtoReader reader)
 	{
-		int arg = obj.Key;
+		int key = obj.Key;
 		int value = obj.Value;
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0)
@@ -69,14 +68,14 @@ public sealed partial class DorvaLor : TypeModel
 				reader.SkipField();
 				break;
 			case 1:
-				arg = reader.ReadInt32();
+				key = reader.ReadInt32();
 				break;
 			case 2:
 				value = reader.ReadInt32();
 				break;
 			}
 		}
-		obj = new KeyValuePair<int, int>(arg, value);
+		obj = new KeyValuePair<int, int>(key, value);
 		return obj;
 	}
 
