@@ -19,8 +19,7 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, state);
         ProtoWriter.WriteInt32(_Version, state);
         GarmeTec.DungeonData _DungeonData = obj.DungeonData;
-        if(_DungeonData is null) {}
-        else
+        if (_DungeonData != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, state); var tok = ProtoWriter.StartSubItem(_DungeonData, state);
             Write(_DungeonData, state); ProtoWriter.EndSubItem(tok, state);
@@ -29,42 +28,34 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
         ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, state);
         ProtoWriter.WriteSingle(_Timer, state);
         GarmeTec.CardData _CampfireCardData = obj.CampfireCardData;
-        if(_CampfireCardData is null) {}
-        else
+        if (_CampfireCardData != null)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, state); var tok = ProtoWriter.StartSubItem(_CampfireCardData, state);
             Write(_CampfireCardData, state); ProtoWriter.EndSubItem(tok, state);
         }
         List<GarmeTec.ObjectiveChannelData> _ObjectiveChannelData = obj.ObjectiveChannelData;
-        if(_ObjectiveChannelData is null) {}
-        else
+        if (_ObjectiveChannelData != null)
         {
-            List<GarmeTec.ObjectiveChannelData> channels = _ObjectiveChannelData;
+            foreach(GarmeTec.ObjectiveChannelData channel in _ObjectiveChannelData)
             {
-                foreach(GarmeTec.ObjectiveChannelData channel in channels)
-                {
-                    ProtoWriter.WriteFieldHeader(5, WireType.String, state); var tok = ProtoWriter.StartSubItem(channel, state);
-                    Write(channel, state); ProtoWriter.EndSubItem(tok, state);
-                }
+                ProtoWriter.WriteFieldHeader(5, WireType.String, state); var tok = ProtoWriter.StartSubItem(channel, state);
+                Write(channel, state); ProtoWriter.EndSubItem(tok, state);
             }
         }
         GarmeTec.AdventureData _AdventureData = obj.AdventureData;
-        if(_AdventureData is null) {}
-        else
+        if (_AdventureData != null)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.String, state); var tok = ProtoWriter.StartSubItem(_AdventureData, state);
             Write(_AdventureData, state); ProtoWriter.EndSubItem(tok, state);
         }
         string _ChallengeSet = obj.ChallengeSet;
-        if(_ChallengeSet is null) {}
-        else
+        if (_ChallengeSet != null)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.String, state);
             ProtoWriter.WriteString(_ChallengeSet, state);
         }
         GarmeTec.AdventuresTrackingData _AdventuresTrackingData = obj.AdventuresTrackingData;
-        if(_AdventuresTrackingData is null) {}
-        else
+        if (_AdventuresTrackingData != null)
         {
             ProtoWriter.WriteFieldHeader(9, WireType.String, state); var tok = ProtoWriter.StartSubItem(_AdventuresTrackingData, state);
             Write(_AdventuresTrackingData, state); ProtoWriter.EndSubItem(tok, state);
@@ -73,31 +64,25 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
         ProtoWriter.WriteFieldHeader(10, WireType.String, state);
         BclHelpers.WriteDateTime(_StartTime, state);
         GarmeTec.ShopData _ShopData = obj.ShopData;
-        if(_ShopData is null) {}
-        else
+        if (_ShopData != null)
         {
             ProtoWriter.WriteFieldHeader(11, WireType.String, state); var tok = ProtoWriter.StartSubItem(_ShopData, state);
             Write(_ShopData, state); ProtoWriter.EndSubItem(tok, state);
         }
         List<GarmeTec.FactionRuleChangeData> _FactionRuleChangeData = obj.FactionRuleChangeData;
-        if(_FactionRuleChangeData is null) {}
-        else
+        if (_FactionRuleChangeData != null)
         {
-            List<GarmeTec.FactionRuleChangeData> ruleChanges = _FactionRuleChangeData;
+            foreach(GarmeTec.FactionRuleChangeData ruleChange in _FactionRuleChangeData)
             {
-                foreach(GarmeTec.FactionRuleChangeData ruleChange in ruleChanges)
-                {
-                    ProtoWriter.WriteFieldHeader(12, WireType.String, state); var tok = ProtoWriter.StartSubItem(ruleChange, state);
-                    Write(ruleChange, state); ProtoWriter.EndSubItem(tok, state);
-                }
+                ProtoWriter.WriteFieldHeader(12, WireType.String, state); var tok = ProtoWriter.StartSubItem(ruleChange, state);
+                Write(ruleChange, state); ProtoWriter.EndSubItem(tok, state);
             }
         }
         int _EnvironmentStateType = obj.EnvironmentStateType;
         ProtoWriter.WriteFieldHeader(13, WireType.Variant, state);
         ProtoWriter.WriteInt32(_EnvironmentStateType, state);
         GarmeTec.BlackboardData _BlackboardData = obj.BlackboardData;
-        if(_BlackboardData is null) {}
-        else
+        if (_BlackboardData != null)
         {
             ProtoWriter.WriteFieldHeader(14, WireType.String, state); var tok = ProtoWriter.StartSubItem(_BlackboardData, state);
             Write(_BlackboardData, state); ProtoWriter.EndSubItem(tok, state);
@@ -247,16 +232,12 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GarmeTec.ChallengeStatsData), obj.GetType());
         }
         List<GarmeTec.CombatStatsData> _CombatStatsData = obj.CombatStatsData;
-        if(_CombatStatsData is null) {}
-        else
+        if (_CombatStatsData != null)
         {
-            List<GarmeTec.CombatStatsData> combatStats = _CombatStatsData;
+            foreach(GarmeTec.CombatStatsData stats in _CombatStatsData)
             {
-                foreach(GarmeTec.CombatStatsData stats in combatStats)
-                {
-                    ProtoWriter.WriteFieldHeader(1, WireType.String, state); var tok = ProtoWriter.StartSubItem(stats, state);
-                    Write(stats, state); ProtoWriter.EndSubItem(tok, state);
-                }
+                ProtoWriter.WriteFieldHeader(1, WireType.String, state); var tok = ProtoWriter.StartSubItem(stats, state);
+                Write(stats, state); ProtoWriter.EndSubItem(tok, state);
             }
         }
     }
@@ -305,168 +286,120 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, state);
         ProtoWriter.WriteInt32(_PlayerArtifactAbilityUse, state);
         List<int> _PlayerProneFinisher = obj.PlayerProneFinisher;
-        if(_PlayerProneFinisher is null) {}
-        else
+        if (_PlayerProneFinisher != null)
         {
-            List<int> values = _PlayerProneFinisher;
+            foreach(int value in _PlayerProneFinisher)
             {
-                foreach(int value in values)
-                {
-                    ProtoWriter.WriteFieldHeader(4, WireType.Variant, state);
-                    ProtoWriter.WriteInt32(value, state);
-                }
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, state);
+                ProtoWriter.WriteInt32(value, state);
             }
         }
         List<int> _PlayerFlurryFinisher = obj.PlayerFlurryFinisher;
-        if(_PlayerFlurryFinisher is null) {}
-        else
+        if (_PlayerFlurryFinisher != null)
         {
-            List<int> values = _PlayerFlurryFinisher;
+            foreach(int value in _PlayerFlurryFinisher)
             {
-                foreach(int value in values)
-                {
-                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, state);
-                    ProtoWriter.WriteInt32(value, state);
-                }
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, state);
+                ProtoWriter.WriteInt32(value, state);
             }
         }
         int _EnemyAISpawned = obj.EnemyAISpawned;
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, state);
         ProtoWriter.WriteInt32(_EnemyAISpawned, state);
         List<int> _EnemyAIKilled = obj.EnemyAIKilled;
-        if(_EnemyAIKilled is null) {}
-        else
+        if (_EnemyAIKilled != null)
         {
-            List<int> values = _EnemyAIKilled;
+            foreach(int value in _EnemyAIKilled)
             {
-                foreach(int value in values)
-                {
-                    ProtoWriter.WriteFieldHeader(7, WireType.Variant, state);
-                    ProtoWriter.WriteInt32(value, state);
-                }
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, state);
+                ProtoWriter.WriteInt32(value, state);
             }
         }
         int _FriendlyAISpawned = obj.FriendlyAISpawned;
         ProtoWriter.WriteFieldHeader(8, WireType.Variant, state);
         ProtoWriter.WriteInt32(_FriendlyAISpawned, state);
         List<int> _FriendlyAIKilled = obj.FriendlyAIKilled;
-        if(_FriendlyAIKilled is null) {}
-        else
+        if (_FriendlyAIKilled != null)
         {
-            List<int> values = _FriendlyAIKilled;
+            foreach(int value in _FriendlyAIKilled)
             {
-                foreach(int value in values)
-                {
-                    ProtoWriter.WriteFieldHeader(9, WireType.Variant, state);
-                    ProtoWriter.WriteInt32(value, state);
-                }
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, state);
+                ProtoWriter.WriteInt32(value, state);
             }
         }
         int _EnemyCreatureTypes = obj.EnemyCreatureTypes;
         ProtoWriter.WriteFieldHeader(10, WireType.Variant, state);
         ProtoWriter.WriteInt32(_EnemyCreatureTypes, state);
         List<int> _PlayerRiposte = obj.PlayerRiposte;
-        if(_PlayerRiposte is null) {}
-        else
+        if (_PlayerRiposte != null)
         {
-            List<int> values = _PlayerRiposte;
+            foreach(int value in _PlayerRiposte)
             {
-                foreach(int value in values)
-                {
-                    ProtoWriter.WriteFieldHeader(11, WireType.Variant, state);
-                    ProtoWriter.WriteInt32(value, state);
-                }
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, state);
+                ProtoWriter.WriteInt32(value, state);
             }
         }
         List<int> _PlayerBlockBash = obj.PlayerBlockBash;
-        if(_PlayerBlockBash is null) {}
-        else
+        if (_PlayerBlockBash != null)
         {
-            List<int> values = _PlayerBlockBash;
+            foreach(int value in _PlayerBlockBash)
             {
-                foreach(int value in values)
-                {
-                    ProtoWriter.WriteFieldHeader(12, WireType.Variant, state);
-                    ProtoWriter.WriteInt32(value, state);
-                }
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, state);
+                ProtoWriter.WriteInt32(value, state);
             }
         }
         List<int> _PlayerArmourBreak = obj.PlayerArmourBreak;
-        if(_PlayerArmourBreak is null) {}
-        else
+        if (_PlayerArmourBreak != null)
         {
-            List<int> values = _PlayerArmourBreak;
+            foreach(int value in _PlayerArmourBreak)
             {
-                foreach(int value in values)
-                {
-                    ProtoWriter.WriteFieldHeader(13, WireType.Variant, state);
-                    ProtoWriter.WriteInt32(value, state);
-                }
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, state);
+                ProtoWriter.WriteInt32(value, state);
             }
         }
         List<int> _PlayerHitBy = obj.PlayerHitBy;
-        if(_PlayerHitBy is null) {}
-        else
+        if (_PlayerHitBy != null)
         {
-            List<int> values = _PlayerHitBy;
+            foreach(int value in _PlayerHitBy)
             {
-                foreach(int value in values)
-                {
-                    ProtoWriter.WriteFieldHeader(14, WireType.Variant, state);
-                    ProtoWriter.WriteInt32(value, state);
-                }
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, state);
+                ProtoWriter.WriteInt32(value, state);
             }
         }
         List<int> _PlayerCounter = obj.PlayerCounter;
-        if(_PlayerCounter is null) {}
-        else
+        if (_PlayerCounter != null)
         {
-            List<int> values = _PlayerCounter;
+            foreach(int value in _PlayerCounter)
             {
-                foreach(int value in values)
-                {
-                    ProtoWriter.WriteFieldHeader(15, WireType.Variant, state);
-                    ProtoWriter.WriteInt32(value, state);
-                }
+                ProtoWriter.WriteFieldHeader(15, WireType.Variant, state);
+                ProtoWriter.WriteInt32(value, state);
             }
         }
         List<int> _PlayerReflect = obj.PlayerReflect;
-        if(_PlayerReflect is null) {}
-        else
+        if (_PlayerReflect != null)
         {
-            List<int> values = _PlayerReflect;
+            foreach(int value in _PlayerReflect)
             {
-                foreach(int value in values)
-                {
-                    ProtoWriter.WriteFieldHeader(16, WireType.Variant, state);
-                    ProtoWriter.WriteInt32(value, state);
-                }
+                ProtoWriter.WriteFieldHeader(16, WireType.Variant, state);
+                ProtoWriter.WriteInt32(value, state);
             }
         }
         Dictionary<string, List<int>> _ItemKillTally = obj.ItemKillTally;
-        if(_ItemKillTally is null) {}
-        else
+        if (_ItemKillTally != null)
         {
-            Dictionary<string, List<int>> tallies = _ItemKillTally;
+            foreach(KeyValuePair<string, List<int>> tally in _ItemKillTally)
             {
-                foreach(KeyValuePair<string, List<int>> tally in tallies)
-                {
-                    ProtoWriter.WriteFieldHeader(17, WireType.String, state); var tok = ProtoWriter.StartSubItem(null, state);
-                    Write(tally, state); ProtoWriter.EndSubItem(tok, state);
-                }
+                ProtoWriter.WriteFieldHeader(17, WireType.String, state); var tok = ProtoWriter.StartSubItem(null, state);
+                Write(tally, state); ProtoWriter.EndSubItem(tok, state);
             }
         }
         Dictionary<string, List<int>> _ItemHitTally = obj.ItemHitTally;
-        if(_ItemHitTally is null) {}
-        else
+        if (_ItemHitTally != null)
         {
-            Dictionary<string, List<int>> tallies = _ItemHitTally;
+            foreach(KeyValuePair<string, List<int>> tally in _ItemHitTally)
             {
-                foreach(KeyValuePair<string, List<int>> tally in tallies)
-                {
-                    ProtoWriter.WriteFieldHeader(18, WireType.String, state); var tok = ProtoWriter.StartSubItem(null, state);
-                    Write(tally, state); ProtoWriter.EndSubItem(tok, state);
-                }
+                ProtoWriter.WriteFieldHeader(18, WireType.String, state); var tok = ProtoWriter.StartSubItem(null, state);
+                Write(tally, state); ProtoWriter.EndSubItem(tok, state);
             }
         }
         bool _WasTrapLevel = obj.WasTrapLevel;
@@ -476,32 +409,24 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
         ProtoWriter.WriteFieldHeader(20, WireType.Variant, state);
         ProtoWriter.WriteInt32(_CompanionAbilityUse, state);
         List<int> _CompanionProneFinisher = obj.CompanionProneFinisher;
-        if(_CompanionProneFinisher is null) {}
-        else
+        if (_CompanionProneFinisher != null)
         {
-            List<int> values = _CompanionProneFinisher;
+            foreach(int value in _CompanionProneFinisher)
             {
-                foreach(int value in values)
-                {
-                    ProtoWriter.WriteFieldHeader(21, WireType.Variant, state);
-                    ProtoWriter.WriteInt32(value, state);
-                }
+                ProtoWriter.WriteFieldHeader(21, WireType.Variant, state);
+                ProtoWriter.WriteInt32(value, state);
             }
         }
         int _NumPoisonStacks = obj.NumPoisonStacks;
         ProtoWriter.WriteFieldHeader(22, WireType.Variant, state);
         ProtoWriter.WriteInt32(_NumPoisonStacks, state);
         List<int> _PlayerChargedBash = obj.PlayerChargedBash;
-        if(_PlayerChargedBash is null) {}
-        else
+        if (_PlayerChargedBash != null)
         {
-            List<int> values = _PlayerChargedBash;
+            foreach(int value in _PlayerChargedBash)
             {
-                foreach(int value in values)
-                {
-                    ProtoWriter.WriteFieldHeader(23, WireType.Variant, state);
-                    ProtoWriter.WriteInt32(value, state);
-                }
+                ProtoWriter.WriteFieldHeader(23, WireType.Variant, state);
+                ProtoWriter.WriteInt32(value, state);
             }
         }
     }
