@@ -6,10 +6,9 @@ using ProtoBuf.Meta;
 #pragma warning disable CS0612, CS0618, CS1591, CS8073, CS8604
 
 /// <summary>
-/// ProtoBuf serializer for garmetec.
+/// ProtoBuf serializer for GarmeTec.
 /// </summary>
 public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
-    #pragma warning disable CS0169
 
     private static void Write(GarmeTec.ChallengeSaveData? obj, ProtoWriter state) {
         if (obj is null || obj.GetType() != typeof(GarmeTec.ChallengeSaveData)) {
@@ -95,7 +94,6 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
         ProtoWriter.WriteBoolean(_BlockCampfireAccess, state);
     }
 
-    #pragma warning restore CS0169
 
     private static GarmeTec.ChallengeSaveData Read(GarmeTec.ChallengeSaveData? obj, ProtoReader state) {
         int num;
@@ -225,7 +223,6 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
         return obj;
     }
 
-    #pragma warning disable CS0169
 
     private static void Write(GarmeTec.ChallengeStatsData? obj, ProtoWriter state) {
         if (obj is null || obj.GetType() != typeof(GarmeTec.ChallengeStatsData)) {
@@ -242,7 +239,6 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
         }
     }
 
-    #pragma warning restore CS0169
 
     private static GarmeTec.ChallengeStatsData Read(GarmeTec.ChallengeStatsData? obj, ProtoReader state) {
         int num;
@@ -270,7 +266,6 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
         return obj;
     }
 
-    #pragma warning disable CS0169
 
     private static void Write(GarmeTec.CombatStatsData? obj, ProtoWriter state) {
         if (obj is null || obj.GetType() != typeof(GarmeTec.CombatStatsData)) {

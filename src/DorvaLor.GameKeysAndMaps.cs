@@ -690,22 +690,22 @@ public sealed partial class DorvaLor : global::ProtoBuf.Meta.TypeModel {
 	}
 	private static global::GarmeTec.MapLayoutData.OrderMethodType Read(global::GarmeTec.MapLayoutData.OrderMethodType obj, global::ProtoBuf.ProtoReader source) {
 		global::GarmeTec.MapLayoutData.OrderMethodType orderMethodType = default(global::GarmeTec.MapLayoutData.OrderMethodType);
-				int num2 = source.ReadInt32();
-				switch (num2) {
-					case 0: {
-						orderMethodType = global::GarmeTec.MapLayoutData.OrderMethodType.Calculated;
-						break;
-					}
-					case 1: {
-						orderMethodType = global::GarmeTec.MapLayoutData.OrderMethodType.Ordered;
-						break;
-					}
-					default: {
-						source.ThrowEnumException(typeof(global::GarmeTec.MapLayoutData.OrderMethodType), num2);
-						break;
-					}
-				}
-				obj = orderMethodType;
+		int num2 = source.ReadInt32();
+		switch (num2) {
+			case 0: {
+				orderMethodType = global::GarmeTec.MapLayoutData.OrderMethodType.Calculated;
+				break;
+			}
+			case 1: {
+				orderMethodType = global::GarmeTec.MapLayoutData.OrderMethodType.Ordered;
+				break;
+			}
+			default: {
+				source.ThrowEnumException(typeof(global::GarmeTec.MapLayoutData.OrderMethodType), num2);
+				break;
+			}
+		}
+		obj = orderMethodType;
 		return obj;
 	}
 }

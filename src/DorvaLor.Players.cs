@@ -1,7 +1,4 @@
 using System;
-using System.Xml.Serialization;
-using System.Collections;
-using System.Xml.Schema;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;

@@ -1,5 +1,4 @@
 using System;
-using System.Xml.Serialization;
 using System.Collections.Generic;
 
 
@@ -8,7 +7,7 @@ using ProtoBuf.Meta;
 	public sealed partial class DorvaLor : TypeModel
 	{
 		
-        #region Read methods
+        #region ProfileData
 
 
         private static global::GarmeTec.ProfileData Read(global::GarmeTec.ProfileData instance, global::ProtoBuf.ProtoReader source)
