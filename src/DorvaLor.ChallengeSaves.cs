@@ -10,221 +10,221 @@ using ProtoBuf.Meta;
 /// </summary>
 public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
 
-    private static void Write(GarmeTec.ChallengeSaveData? obj, ProtoWriter state) {
+    private static void Write(GarmeTec.ChallengeSaveData? obj, ProtoWriter writer) {
         if (obj is null || obj.GetType() != typeof(GarmeTec.ChallengeSaveData)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GarmeTec.ChallengeSaveData), obj.GetType());
         }
         int _Version = obj.Version;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, state);
-        ProtoWriter.WriteInt32(_Version, state);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(_Version, writer);
         GarmeTec.DungeonData _DungeonData = obj.DungeonData;
         if (_DungeonData != null)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, state); var tok = ProtoWriter.StartSubItem(_DungeonData, state);
-            Write(_DungeonData, state); ProtoWriter.EndSubItem(tok, state);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer); var tok = ProtoWriter.StartSubItem(_DungeonData, writer);
+            Write(_DungeonData, writer); ProtoWriter.EndSubItem(tok, writer);
         }
         float _Timer = obj.Timer;
-        ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, state);
-        ProtoWriter.WriteSingle(_Timer, state);
+        ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, writer);
+        ProtoWriter.WriteSingle(_Timer, writer);
         GarmeTec.CardData _CampfireCardData = obj.CampfireCardData;
         if (_CampfireCardData != null)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.String, state); var tok = ProtoWriter.StartSubItem(_CampfireCardData, state);
-            Write(_CampfireCardData, state); ProtoWriter.EndSubItem(tok, state);
+            ProtoWriter.WriteFieldHeader(4, WireType.String, writer); var tok = ProtoWriter.StartSubItem(_CampfireCardData, writer);
+            Write(_CampfireCardData, writer); ProtoWriter.EndSubItem(tok, writer);
         }
         List<GarmeTec.ObjectiveChannelData> _ObjectiveChannelData = obj.ObjectiveChannelData;
         if (_ObjectiveChannelData != null)
         {
             foreach(GarmeTec.ObjectiveChannelData channel in _ObjectiveChannelData)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.String, state); var tok = ProtoWriter.StartSubItem(channel, state);
-                Write(channel, state); ProtoWriter.EndSubItem(tok, state);
+                ProtoWriter.WriteFieldHeader(5, WireType.String, writer); var tok = ProtoWriter.StartSubItem(channel, writer);
+                Write(channel, writer); ProtoWriter.EndSubItem(tok, writer);
             }
         }
         GarmeTec.AdventureData _AdventureData = obj.AdventureData;
         if (_AdventureData != null)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.String, state); var tok = ProtoWriter.StartSubItem(_AdventureData, state);
-            Write(_AdventureData, state); ProtoWriter.EndSubItem(tok, state);
+            ProtoWriter.WriteFieldHeader(6, WireType.String, writer); var tok = ProtoWriter.StartSubItem(_AdventureData, writer);
+            Write(_AdventureData, writer); ProtoWriter.EndSubItem(tok, writer);
         }
         string _ChallengeSet = obj.ChallengeSet;
         if (_ChallengeSet != null)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.String, state);
-            ProtoWriter.WriteString(_ChallengeSet, state);
+            ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+            ProtoWriter.WriteString(_ChallengeSet, writer);
         }
         GarmeTec.AdventuresTrackingData _AdventuresTrackingData = obj.AdventuresTrackingData;
         if (_AdventuresTrackingData != null)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.String, state); var tok = ProtoWriter.StartSubItem(_AdventuresTrackingData, state);
-            Write(_AdventuresTrackingData, state); ProtoWriter.EndSubItem(tok, state);
+            ProtoWriter.WriteFieldHeader(9, WireType.String, writer); var tok = ProtoWriter.StartSubItem(_AdventuresTrackingData, writer);
+            Write(_AdventuresTrackingData, writer); ProtoWriter.EndSubItem(tok, writer);
         }
         System.DateTime _StartTime = obj.StartTime;
-        ProtoWriter.WriteFieldHeader(10, WireType.String, state);
-        BclHelpers.WriteDateTime(_StartTime, state);
+        ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
+        BclHelpers.WriteDateTime(_StartTime, writer);
         GarmeTec.ShopData _ShopData = obj.ShopData;
         if (_ShopData != null)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.String, state); var tok = ProtoWriter.StartSubItem(_ShopData, state);
-            Write(_ShopData, state); ProtoWriter.EndSubItem(tok, state);
+            ProtoWriter.WriteFieldHeader(11, WireType.String, writer); var tok = ProtoWriter.StartSubItem(_ShopData, writer);
+            Write(_ShopData, writer); ProtoWriter.EndSubItem(tok, writer);
         }
         List<GarmeTec.FactionRuleChangeData> _FactionRuleChangeData = obj.FactionRuleChangeData;
         if (_FactionRuleChangeData != null)
         {
             foreach(GarmeTec.FactionRuleChangeData ruleChange in _FactionRuleChangeData)
             {
-                ProtoWriter.WriteFieldHeader(12, WireType.String, state); var tok = ProtoWriter.StartSubItem(ruleChange, state);
-                Write(ruleChange, state); ProtoWriter.EndSubItem(tok, state);
+                ProtoWriter.WriteFieldHeader(12, WireType.String, writer); var tok = ProtoWriter.StartSubItem(ruleChange, writer);
+                Write(ruleChange, writer); ProtoWriter.EndSubItem(tok, writer);
             }
         }
         int _EnvironmentStateType = obj.EnvironmentStateType;
-        ProtoWriter.WriteFieldHeader(13, WireType.Variant, state);
-        ProtoWriter.WriteInt32(_EnvironmentStateType, state);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(_EnvironmentStateType, writer);
         GarmeTec.BlackboardData _BlackboardData = obj.BlackboardData;
         if (_BlackboardData != null)
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.String, state); var tok = ProtoWriter.StartSubItem(_BlackboardData, state);
-            Write(_BlackboardData, state); ProtoWriter.EndSubItem(tok, state);
+            ProtoWriter.WriteFieldHeader(14, WireType.String, writer); var tok = ProtoWriter.StartSubItem(_BlackboardData, writer);
+            Write(_BlackboardData, writer); ProtoWriter.EndSubItem(tok, writer);
         }
         int _DisableCampfire = obj.DisableCampfire;
-        ProtoWriter.WriteFieldHeader(15, WireType.Variant, state);
-        ProtoWriter.WriteInt32(_DisableCampfire, state);
+        ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(_DisableCampfire, writer);
         bool _BlockCampfireAccess = obj.BlockCampfireAccess;
-        ProtoWriter.WriteFieldHeader(16, WireType.Variant, state);
-        ProtoWriter.WriteBoolean(_BlockCampfireAccess, state);
+        ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
+        ProtoWriter.WriteBoolean(_BlockCampfireAccess, writer);
     }
 
 
-    private static GarmeTec.ChallengeSaveData Read(GarmeTec.ChallengeSaveData? obj, ProtoReader state) {
+    private static GarmeTec.ChallengeSaveData Read(GarmeTec.ChallengeSaveData? obj, ProtoReader reader) {
         int num;
-        while ((num = state.ReadFieldHeader()) > 0) {
+        while ((num = reader.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1:
-                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
-                    obj.Version = state.ReadInt32();
+                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, reader); }
+                    obj.Version = reader.ReadInt32();
                     continue;
                 case 2:
-                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
+                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, reader); }
                     GarmeTec.ChallengeSaveData dungeonOwner = obj; if(dungeonOwner is null) {} else { 
                     GarmeTec.DungeonData currentDungeon = obj.DungeonData;
-                    var tok = ProtoReader.StartSubItem(state);
+                    var tok = ProtoReader.StartSubItem(reader);
                     GarmeTec.DungeonData readDungeon;
-                    readDungeon = Read(currentDungeon, state); ProtoReader.EndSubItem(tok, state);
+                    readDungeon = Read(currentDungeon, reader); ProtoReader.EndSubItem(tok, reader);
 
                     if(readDungeon is null) {} else { dungeonOwner.DungeonData = readDungeon; } }
                     continue;
                 case 3:
-                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
-                    obj.Timer = state.ReadSingle();
+                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, reader); }
+                    obj.Timer = reader.ReadSingle();
                     continue;
                 case 4:
-                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
+                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, reader); }
                     GarmeTec.ChallengeSaveData cardOwner = obj; if(cardOwner is null) {} else { 
                     GarmeTec.CardData currentCard = obj.CampfireCardData;
-                    var tok = ProtoReader.StartSubItem(state);
+                    var tok = ProtoReader.StartSubItem(reader);
                     GarmeTec.CardData readCard;
-                    readCard = Read(currentCard, state); ProtoReader.EndSubItem(tok, state);
+                    readCard = Read(currentCard, reader); ProtoReader.EndSubItem(tok, reader);
 
                     if(readCard is null) {} else { cardOwner.CampfireCardData = readCard; } }
                     continue;
                 case 5:
-                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
+                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, reader); }
                     GarmeTec.ChallengeSaveData channelOwner = obj; if(channelOwner is null) {} else { 
                     List<GarmeTec.ObjectiveChannelData> channels = channelOwner.ObjectiveChannelData, originalChannels = channels;
                     if(channels is null) { channels = new List<GarmeTec.ObjectiveChannelData>(); }
-                    int fieldNumber = state.FieldNumber;
+                    int fieldNumber = reader.FieldNumber;
                     do {
-                        var tok = ProtoReader.StartSubItem(state); GarmeTec.ObjectiveChannelData channel = Read(default(GarmeTec.ObjectiveChannelData), state) ; ProtoReader.EndSubItem(tok, state); channels.Add(channel);
-                    } while (state.TryReadFieldHeader(fieldNumber));
+                        var tok = ProtoReader.StartSubItem(reader); GarmeTec.ObjectiveChannelData channel = Read(default(GarmeTec.ObjectiveChannelData), reader) ; ProtoReader.EndSubItem(tok, reader); channels.Add(channel);
+                    } while (reader.TryReadFieldHeader(fieldNumber));
                     object replacedChannels = (channels != originalChannels) ? channels : null;
                     if (replacedChannels is null) {} else { channelOwner.ObjectiveChannelData = channels; } }
                     continue;
                 case 6:
-                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
+                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, reader); }
                     GarmeTec.ChallengeSaveData adventureOwner = obj; if(adventureOwner is null) {} else { 
                     GarmeTec.AdventureData currentAdventure = obj.AdventureData;
-                    var tok = ProtoReader.StartSubItem(state);
+                    var tok = ProtoReader.StartSubItem(reader);
                     GarmeTec.AdventureData readAdventure;
-                    readAdventure = Read(currentAdventure, state); ProtoReader.EndSubItem(tok, state);
+                    readAdventure = Read(currentAdventure, reader); ProtoReader.EndSubItem(tok, reader);
 
                     if(readAdventure is null) {} else { adventureOwner.AdventureData = readAdventure; } }
                     continue;
                 case 7:
-                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
+                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, reader); }
                     GarmeTec.ChallengeSaveData setOwner = obj; if(setOwner is null) {} else { 
-                    string challengeSet = state.ReadString();
+                    string challengeSet = reader.ReadString();
                     if(challengeSet is null) {} else { setOwner.ChallengeSet = challengeSet; } }
                     continue;
                 case 9:
-                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
+                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, reader); }
                     GarmeTec.ChallengeSaveData trackingOwner = obj; if(trackingOwner is null) {} else { 
                     GarmeTec.AdventuresTrackingData currentTracking = obj.AdventuresTrackingData;
-                    var tok = ProtoReader.StartSubItem(state);
+                    var tok = ProtoReader.StartSubItem(reader);
                     GarmeTec.AdventuresTrackingData readTracking;
-                    readTracking = Read(currentTracking, state); ProtoReader.EndSubItem(tok, state);
+                    readTracking = Read(currentTracking, reader); ProtoReader.EndSubItem(tok, reader);
 
                     if(readTracking is null) {} else { trackingOwner.AdventuresTrackingData = readTracking; } }
                     continue;
                 case 10:
-                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
-                    obj.StartTime = BclHelpers.ReadDateTime(state);
+                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, reader); }
+                    obj.StartTime = BclHelpers.ReadDateTime(reader);
                     continue;
                 case 11:
-                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
+                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, reader); }
                     GarmeTec.ChallengeSaveData shopOwner = obj; if(shopOwner is null) {} else { 
                     GarmeTec.ShopData currentShop = obj.ShopData;
-                    var tok = ProtoReader.StartSubItem(state);
+                    var tok = ProtoReader.StartSubItem(reader);
                     GarmeTec.ShopData readShop;
-                    readShop = Read(currentShop, state); ProtoReader.EndSubItem(tok, state);
+                    readShop = Read(currentShop, reader); ProtoReader.EndSubItem(tok, reader);
 
                     if(readShop is null) {} else { shopOwner.ShopData = readShop; } }
                     continue;
                 case 12:
-                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
+                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, reader); }
                     GarmeTec.ChallengeSaveData ruleOwner = obj; if(ruleOwner is null) {} else { 
                     List<GarmeTec.FactionRuleChangeData> ruleChanges = ruleOwner.FactionRuleChangeData, originalRuleChanges = ruleChanges;
                     if(ruleChanges is null) { ruleChanges = new List<GarmeTec.FactionRuleChangeData>(); }
-                    int fieldNumber = state.FieldNumber;
+                    int fieldNumber = reader.FieldNumber;
                     do {
-                        var tok = ProtoReader.StartSubItem(state); GarmeTec.FactionRuleChangeData ruleChange = Read(default(GarmeTec.FactionRuleChangeData), state) ; ProtoReader.EndSubItem(tok, state); ruleChanges.Add(ruleChange);
-                    } while (state.TryReadFieldHeader(fieldNumber));
+                        var tok = ProtoReader.StartSubItem(reader); GarmeTec.FactionRuleChangeData ruleChange = Read(default(GarmeTec.FactionRuleChangeData), reader) ; ProtoReader.EndSubItem(tok, reader); ruleChanges.Add(ruleChange);
+                    } while (reader.TryReadFieldHeader(fieldNumber));
                     object replacedRuleChanges = (ruleChanges != originalRuleChanges) ? ruleChanges : null;
                     if (replacedRuleChanges is null) {} else { ruleOwner.FactionRuleChangeData = ruleChanges; } }
                     continue;
                 case 13:
-                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
-                    obj.EnvironmentStateType = state.ReadInt32();
+                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, reader); }
+                    obj.EnvironmentStateType = reader.ReadInt32();
                     continue;
                 case 14:
-                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
+                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, reader); }
                     GarmeTec.ChallengeSaveData blackboardOwner = obj; if(blackboardOwner is null) {} else { 
                     GarmeTec.BlackboardData currentBlackboard = obj.BlackboardData;
-                    var tok = ProtoReader.StartSubItem(state);
+                    var tok = ProtoReader.StartSubItem(reader);
                     GarmeTec.BlackboardData readBlackboard;
-                    readBlackboard = Read(currentBlackboard, state); ProtoReader.EndSubItem(tok, state);
+                    readBlackboard = Read(currentBlackboard, reader); ProtoReader.EndSubItem(tok, reader);
 
                     if(readBlackboard is null) {} else { blackboardOwner.BlackboardData = readBlackboard; } }
                     continue;
                 case 15:
-                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
-                    obj.DisableCampfire = state.ReadInt32();
+                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, reader); }
+                    obj.DisableCampfire = reader.ReadInt32();
                     continue;
                 case 16:
-                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
-                    obj.BlockCampfireAccess = state.ReadBoolean();
+                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, reader); }
+                    obj.BlockCampfireAccess = reader.ReadBoolean();
                     continue;
                 default:
-                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
-                    state.SkipField();
+                    if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, reader); }
+                    reader.SkipField();
                     continue;
             }
         }
-        if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, state); }
+        if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
 
 
-    private static void Write(GarmeTec.ChallengeStatsData? obj, ProtoWriter state) {
+    private static void Write(GarmeTec.ChallengeStatsData? obj, ProtoWriter writer) {
         if (obj is null || obj.GetType() != typeof(GarmeTec.ChallengeStatsData)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GarmeTec.ChallengeStatsData), obj.GetType());
         }
@@ -233,60 +233,60 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
         {
             foreach(GarmeTec.CombatStatsData stats in _CombatStatsData)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.String, state); var tok = ProtoWriter.StartSubItem(stats, state);
-                Write(stats, state); ProtoWriter.EndSubItem(tok, state);
+                ProtoWriter.WriteFieldHeader(1, WireType.String, writer); var tok = ProtoWriter.StartSubItem(stats, writer);
+                Write(stats, writer); ProtoWriter.EndSubItem(tok, writer);
             }
         }
     }
 
 
-    private static GarmeTec.ChallengeStatsData Read(GarmeTec.ChallengeStatsData? obj, ProtoReader state) {
+    private static GarmeTec.ChallengeStatsData Read(GarmeTec.ChallengeStatsData? obj, ProtoReader reader) {
         int num;
-        while ((num = state.ReadFieldHeader()) > 0) {
+        while ((num = reader.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1:
-                    if (obj is null) { obj = new GarmeTec.ChallengeStatsData(); ProtoReader.NoteObject(obj, state); }
+                    if (obj is null) { obj = new GarmeTec.ChallengeStatsData(); ProtoReader.NoteObject(obj, reader); }
                     GarmeTec.ChallengeStatsData statsOwner = obj; if(statsOwner is null) {} else { 
                     List<GarmeTec.CombatStatsData> statsList = statsOwner.CombatStatsData, originalStatsList = statsList;
                     if(statsList is null) { statsList = new List<GarmeTec.CombatStatsData>(); }
-                    int fieldNumber = state.FieldNumber;
+                    int fieldNumber = reader.FieldNumber;
                     do {
-                        var tok = ProtoReader.StartSubItem(state); GarmeTec.CombatStatsData stats = Read(default(GarmeTec.CombatStatsData), state) ; ProtoReader.EndSubItem(tok, state); statsList.Add(stats);
-                    } while (state.TryReadFieldHeader(fieldNumber));
+                        var tok = ProtoReader.StartSubItem(reader); GarmeTec.CombatStatsData stats = Read(default(GarmeTec.CombatStatsData), reader) ; ProtoReader.EndSubItem(tok, reader); statsList.Add(stats);
+                    } while (reader.TryReadFieldHeader(fieldNumber));
                     object replacedStatsList = (statsList != originalStatsList) ? statsList : null;
                     if (replacedStatsList is null) {} else { statsOwner.CombatStatsData = statsList; } }
                     continue;
                 default:
-                    if (obj is null) { obj = new GarmeTec.ChallengeStatsData(); ProtoReader.NoteObject(obj, state); }
-                    state.SkipField();
+                    if (obj is null) { obj = new GarmeTec.ChallengeStatsData(); ProtoReader.NoteObject(obj, reader); }
+                    reader.SkipField();
                     continue;
             }
         }
-        if (obj is null) { obj = new GarmeTec.ChallengeStatsData(); ProtoReader.NoteObject(obj, state); }
+        if (obj is null) { obj = new GarmeTec.ChallengeStatsData(); ProtoReader.NoteObject(obj, reader); }
         return obj;
     }
 
 
-    private static void Write(GarmeTec.CombatStatsData? obj, ProtoWriter state) {
+    private static void Write(GarmeTec.CombatStatsData? obj, ProtoWriter writer) {
         if (obj is null || obj.GetType() != typeof(GarmeTec.CombatStatsData)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GarmeTec.CombatStatsData), obj.GetType());
         }
         float _PlayerTotalDamage = obj.PlayerTotalDamage;
-        ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, state);
-        ProtoWriter.WriteSingle(_PlayerTotalDamage, state);
+        ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
+        ProtoWriter.WriteSingle(_PlayerTotalDamage, writer);
         int _PlayerWeaponAbilityUse = obj.PlayerWeaponAbilityUse;
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, state);
-        ProtoWriter.WriteInt32(_PlayerWeaponAbilityUse, state);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(_PlayerWeaponAbilityUse, writer);
         int _PlayerArtifactAbilityUse = obj.PlayerArtifactAbilityUse;
-        ProtoWriter.WriteFieldHeader(3, WireType.Variant, state);
-        ProtoWriter.WriteInt32(_PlayerArtifactAbilityUse, state);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(_PlayerArtifactAbilityUse, writer);
         List<int> _PlayerProneFinisher = obj.PlayerProneFinisher;
         if (_PlayerProneFinisher != null)
         {
             foreach(int value in _PlayerProneFinisher)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Variant, state);
-                ProtoWriter.WriteInt32(value, state);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(value, writer);
             }
         }
         List<int> _PlayerFlurryFinisher = obj.PlayerFlurryFinisher;
@@ -294,44 +294,44 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
         {
             foreach(int value in _PlayerFlurryFinisher)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Variant, state);
-                ProtoWriter.WriteInt32(value, state);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(value, writer);
             }
         }
         int _EnemyAISpawned = obj.EnemyAISpawned;
-        ProtoWriter.WriteFieldHeader(6, WireType.Variant, state);
-        ProtoWriter.WriteInt32(_EnemyAISpawned, state);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(_EnemyAISpawned, writer);
         List<int> _EnemyAIKilled = obj.EnemyAIKilled;
         if (_EnemyAIKilled != null)
         {
             foreach(int value in _EnemyAIKilled)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Variant, state);
-                ProtoWriter.WriteInt32(value, state);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(value, writer);
             }
         }
         int _FriendlyAISpawned = obj.FriendlyAISpawned;
-        ProtoWriter.WriteFieldHeader(8, WireType.Variant, state);
-        ProtoWriter.WriteInt32(_FriendlyAISpawned, state);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(_FriendlyAISpawned, writer);
         List<int> _FriendlyAIKilled = obj.FriendlyAIKilled;
         if (_FriendlyAIKilled != null)
         {
             foreach(int value in _FriendlyAIKilled)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Variant, state);
-                ProtoWriter.WriteInt32(value, state);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(value, writer);
             }
         }
         int _EnemyCreatureTypes = obj.EnemyCreatureTypes;
-        ProtoWriter.WriteFieldHeader(10, WireType.Variant, state);
-        ProtoWriter.WriteInt32(_EnemyCreatureTypes, state);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(_EnemyCreatureTypes, writer);
         List<int> _PlayerRiposte = obj.PlayerRiposte;
         if (_PlayerRiposte != null)
         {
             foreach(int value in _PlayerRiposte)
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Variant, state);
-                ProtoWriter.WriteInt32(value, state);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(value, writer);
             }
         }
         List<int> _PlayerBlockBash = obj.PlayerBlockBash;
@@ -339,8 +339,8 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
         {
             foreach(int value in _PlayerBlockBash)
             {
-                ProtoWriter.WriteFieldHeader(12, WireType.Variant, state);
-                ProtoWriter.WriteInt32(value, state);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(value, writer);
             }
         }
         List<int> _PlayerArmourBreak = obj.PlayerArmourBreak;
@@ -348,8 +348,8 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
         {
             foreach(int value in _PlayerArmourBreak)
             {
-                ProtoWriter.WriteFieldHeader(13, WireType.Variant, state);
-                ProtoWriter.WriteInt32(value, state);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(value, writer);
             }
         }
         List<int> _PlayerHitBy = obj.PlayerHitBy;
@@ -357,8 +357,8 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
         {
             foreach(int value in _PlayerHitBy)
             {
-                ProtoWriter.WriteFieldHeader(14, WireType.Variant, state);
-                ProtoWriter.WriteInt32(value, state);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(value, writer);
             }
         }
         List<int> _PlayerCounter = obj.PlayerCounter;
@@ -366,8 +366,8 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
         {
             foreach(int value in _PlayerCounter)
             {
-                ProtoWriter.WriteFieldHeader(15, WireType.Variant, state);
-                ProtoWriter.WriteInt32(value, state);
+                ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(value, writer);
             }
         }
         List<int> _PlayerReflect = obj.PlayerReflect;
@@ -375,8 +375,8 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
         {
             foreach(int value in _PlayerReflect)
             {
-                ProtoWriter.WriteFieldHeader(16, WireType.Variant, state);
-                ProtoWriter.WriteInt32(value, state);
+                ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(value, writer);
             }
         }
         Dictionary<string, List<int>> _ItemKillTally = obj.ItemKillTally;
@@ -384,8 +384,8 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
         {
             foreach(KeyValuePair<string, List<int>> tally in _ItemKillTally)
             {
-                ProtoWriter.WriteFieldHeader(17, WireType.String, state); var tok = ProtoWriter.StartSubItem(null, state);
-                Write(tally, state); ProtoWriter.EndSubItem(tok, state);
+                ProtoWriter.WriteFieldHeader(17, WireType.String, writer); var tok = ProtoWriter.StartSubItem(null, writer);
+                Write(tally, writer); ProtoWriter.EndSubItem(tok, writer);
             }
         }
         Dictionary<string, List<int>> _ItemHitTally = obj.ItemHitTally;
@@ -393,35 +393,35 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
         {
             foreach(KeyValuePair<string, List<int>> tally in _ItemHitTally)
             {
-                ProtoWriter.WriteFieldHeader(18, WireType.String, state); var tok = ProtoWriter.StartSubItem(null, state);
-                Write(tally, state); ProtoWriter.EndSubItem(tok, state);
+                ProtoWriter.WriteFieldHeader(18, WireType.String, writer); var tok = ProtoWriter.StartSubItem(null, writer);
+                Write(tally, writer); ProtoWriter.EndSubItem(tok, writer);
             }
         }
         bool _WasTrapLevel = obj.WasTrapLevel;
-        ProtoWriter.WriteFieldHeader(19, WireType.Variant, state);
-        ProtoWriter.WriteBoolean(_WasTrapLevel, state);
+        ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
+        ProtoWriter.WriteBoolean(_WasTrapLevel, writer);
         int _CompanionAbilityUse = obj.CompanionAbilityUse;
-        ProtoWriter.WriteFieldHeader(20, WireType.Variant, state);
-        ProtoWriter.WriteInt32(_CompanionAbilityUse, state);
+        ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(_CompanionAbilityUse, writer);
         List<int> _CompanionProneFinisher = obj.CompanionProneFinisher;
         if (_CompanionProneFinisher != null)
         {
             foreach(int value in _CompanionProneFinisher)
             {
-                ProtoWriter.WriteFieldHeader(21, WireType.Variant, state);
-                ProtoWriter.WriteInt32(value, state);
+                ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(value, writer);
             }
         }
         int _NumPoisonStacks = obj.NumPoisonStacks;
-        ProtoWriter.WriteFieldHeader(22, WireType.Variant, state);
-        ProtoWriter.WriteInt32(_NumPoisonStacks, state);
+        ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(_NumPoisonStacks, writer);
         List<int> _PlayerChargedBash = obj.PlayerChargedBash;
         if (_PlayerChargedBash != null)
         {
             foreach(int value in _PlayerChargedBash)
             {
-                ProtoWriter.WriteFieldHeader(23, WireType.Variant, state);
-                ProtoWriter.WriteInt32(value, state);
+                ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(value, writer);
             }
         }
     }
