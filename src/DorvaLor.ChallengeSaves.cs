@@ -105,13 +105,11 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
                     continue;
                 case 2:
                     if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, reader); }
-                    GarmeTec.ChallengeSaveData dungeonOwner = obj; if(dungeonOwner is null) {} else { 
-                    GarmeTec.DungeonData currentDungeon = obj.DungeonData;
-                    var tok = ProtoReader.StartSubItem(reader);
-                    GarmeTec.DungeonData readDungeon;
-                    readDungeon = Read(currentDungeon, reader); ProtoReader.EndSubItem(tok, reader);
-
-                    if(readDungeon is null) {} else { dungeonOwner.DungeonData = readDungeon; } }
+                    {
+                        var tok = ProtoReader.StartSubItem(reader);
+                        GarmeTec.DungeonData readDungeon = Read(obj.DungeonData, reader); ProtoReader.EndSubItem(tok, reader);
+                        if (readDungeon != null) { obj.DungeonData = readDungeon; }
+                    }
                     continue;
                 case 3:
                     if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, reader); }
@@ -119,51 +117,46 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
                     continue;
                 case 4:
                     if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, reader); }
-                    GarmeTec.ChallengeSaveData cardOwner = obj; if(cardOwner is null) {} else { 
-                    GarmeTec.CardData currentCard = obj.CampfireCardData;
-                    var tok = ProtoReader.StartSubItem(reader);
-                    GarmeTec.CardData readCard;
-                    readCard = Read(currentCard, reader); ProtoReader.EndSubItem(tok, reader);
-
-                    if(readCard is null) {} else { cardOwner.CampfireCardData = readCard; } }
+                    {
+                        var tok = ProtoReader.StartSubItem(reader);
+                        GarmeTec.CardData readCard = Read(obj.CampfireCardData, reader); ProtoReader.EndSubItem(tok, reader);
+                        if (readCard != null) { obj.CampfireCardData = readCard; }
+                    }
                     continue;
                 case 5:
                     if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, reader); }
-                    GarmeTec.ChallengeSaveData channelOwner = obj; if(channelOwner is null) {} else { 
-                    List<GarmeTec.ObjectiveChannelData> channels = channelOwner.ObjectiveChannelData, originalChannels = channels;
-                    if(channels is null) { channels = new List<GarmeTec.ObjectiveChannelData>(); }
-                    int fieldNumber = reader.FieldNumber;
-                    do {
-                        var tok = ProtoReader.StartSubItem(reader); GarmeTec.ObjectiveChannelData channel = Read(default(GarmeTec.ObjectiveChannelData), reader) ; ProtoReader.EndSubItem(tok, reader); channels.Add(channel);
-                    } while (reader.TryReadFieldHeader(fieldNumber));
-                    object replacedChannels = (channels != originalChannels) ? channels : null;
-                    if (replacedChannels is null) {} else { channelOwner.ObjectiveChannelData = channels; } }
+                    {
+                        List<GarmeTec.ObjectiveChannelData> channels = obj.ObjectiveChannelData, originalChannels = channels;
+                        if(channels is null) { channels = new List<GarmeTec.ObjectiveChannelData>(); }
+                        int fieldNumber = reader.FieldNumber;
+                        do {
+                            var tok = ProtoReader.StartSubItem(reader); GarmeTec.ObjectiveChannelData channel = Read(default(GarmeTec.ObjectiveChannelData), reader) ; ProtoReader.EndSubItem(tok, reader); channels.Add(channel);
+                        } while (reader.TryReadFieldHeader(fieldNumber));
+                        if (channels != originalChannels) { obj.ObjectiveChannelData = channels; }
+                    }
                     continue;
                 case 6:
                     if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, reader); }
-                    GarmeTec.ChallengeSaveData adventureOwner = obj; if(adventureOwner is null) {} else { 
-                    GarmeTec.AdventureData currentAdventure = obj.AdventureData;
-                    var tok = ProtoReader.StartSubItem(reader);
-                    GarmeTec.AdventureData readAdventure;
-                    readAdventure = Read(currentAdventure, reader); ProtoReader.EndSubItem(tok, reader);
-
-                    if(readAdventure is null) {} else { adventureOwner.AdventureData = readAdventure; } }
+                    {
+                        var tok = ProtoReader.StartSubItem(reader);
+                        GarmeTec.AdventureData readAdventure = Read(obj.AdventureData, reader); ProtoReader.EndSubItem(tok, reader);
+                        if (readAdventure != null) { obj.AdventureData = readAdventure; }
+                    }
                     continue;
                 case 7:
                     if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, reader); }
-                    GarmeTec.ChallengeSaveData setOwner = obj; if(setOwner is null) {} else { 
-                    string challengeSet = reader.ReadString();
-                    if(challengeSet is null) {} else { setOwner.ChallengeSet = challengeSet; } }
+                    {
+                        string challengeSet = reader.ReadString();
+                        if (challengeSet != null) { obj.ChallengeSet = challengeSet; }
+                    }
                     continue;
                 case 9:
                     if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, reader); }
-                    GarmeTec.ChallengeSaveData trackingOwner = obj; if(trackingOwner is null) {} else { 
-                    GarmeTec.AdventuresTrackingData currentTracking = obj.AdventuresTrackingData;
-                    var tok = ProtoReader.StartSubItem(reader);
-                    GarmeTec.AdventuresTrackingData readTracking;
-                    readTracking = Read(currentTracking, reader); ProtoReader.EndSubItem(tok, reader);
-
-                    if(readTracking is null) {} else { trackingOwner.AdventuresTrackingData = readTracking; } }
+                    {
+                        var tok = ProtoReader.StartSubItem(reader);
+                        GarmeTec.AdventuresTrackingData readTracking = Read(obj.AdventuresTrackingData, reader); ProtoReader.EndSubItem(tok, reader);
+                        if (readTracking != null) { obj.AdventuresTrackingData = readTracking; }
+                    }
                     continue;
                 case 10:
                     if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, reader); }
@@ -171,25 +164,23 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
                     continue;
                 case 11:
                     if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, reader); }
-                    GarmeTec.ChallengeSaveData shopOwner = obj; if(shopOwner is null) {} else { 
-                    GarmeTec.ShopData currentShop = obj.ShopData;
-                    var tok = ProtoReader.StartSubItem(reader);
-                    GarmeTec.ShopData readShop;
-                    readShop = Read(currentShop, reader); ProtoReader.EndSubItem(tok, reader);
-
-                    if(readShop is null) {} else { shopOwner.ShopData = readShop; } }
+                    {
+                        var tok = ProtoReader.StartSubItem(reader);
+                        GarmeTec.ShopData readShop = Read(obj.ShopData, reader); ProtoReader.EndSubItem(tok, reader);
+                        if (readShop != null) { obj.ShopData = readShop; }
+                    }
                     continue;
                 case 12:
                     if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, reader); }
-                    GarmeTec.ChallengeSaveData ruleOwner = obj; if(ruleOwner is null) {} else { 
-                    List<GarmeTec.FactionRuleChangeData> ruleChanges = ruleOwner.FactionRuleChangeData, originalRuleChanges = ruleChanges;
-                    if(ruleChanges is null) { ruleChanges = new List<GarmeTec.FactionRuleChangeData>(); }
-                    int fieldNumber = reader.FieldNumber;
-                    do {
-                        var tok = ProtoReader.StartSubItem(reader); GarmeTec.FactionRuleChangeData ruleChange = Read(default(GarmeTec.FactionRuleChangeData), reader) ; ProtoReader.EndSubItem(tok, reader); ruleChanges.Add(ruleChange);
-                    } while (reader.TryReadFieldHeader(fieldNumber));
-                    object replacedRuleChanges = (ruleChanges != originalRuleChanges) ? ruleChanges : null;
-                    if (replacedRuleChanges is null) {} else { ruleOwner.FactionRuleChangeData = ruleChanges; } }
+                    {
+                        List<GarmeTec.FactionRuleChangeData> ruleChanges = obj.FactionRuleChangeData, originalRuleChanges = ruleChanges;
+                        if(ruleChanges is null) { ruleChanges = new List<GarmeTec.FactionRuleChangeData>(); }
+                        int fieldNumber = reader.FieldNumber;
+                        do {
+                            var tok = ProtoReader.StartSubItem(reader); GarmeTec.FactionRuleChangeData ruleChange = Read(default(GarmeTec.FactionRuleChangeData), reader) ; ProtoReader.EndSubItem(tok, reader); ruleChanges.Add(ruleChange);
+                        } while (reader.TryReadFieldHeader(fieldNumber));
+                        if (ruleChanges != originalRuleChanges) { obj.FactionRuleChangeData = ruleChanges; }
+                    }
                     continue;
                 case 13:
                     if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, reader); }
@@ -197,13 +188,11 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
                     continue;
                 case 14:
                     if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, reader); }
-                    GarmeTec.ChallengeSaveData blackboardOwner = obj; if(blackboardOwner is null) {} else { 
-                    GarmeTec.BlackboardData currentBlackboard = obj.BlackboardData;
-                    var tok = ProtoReader.StartSubItem(reader);
-                    GarmeTec.BlackboardData readBlackboard;
-                    readBlackboard = Read(currentBlackboard, reader); ProtoReader.EndSubItem(tok, reader);
-
-                    if(readBlackboard is null) {} else { blackboardOwner.BlackboardData = readBlackboard; } }
+                    {
+                        var tok = ProtoReader.StartSubItem(reader);
+                        GarmeTec.BlackboardData readBlackboard = Read(obj.BlackboardData, reader); ProtoReader.EndSubItem(tok, reader);
+                        if (readBlackboard != null) { obj.BlackboardData = readBlackboard; }
+                    }
                     continue;
                 case 15:
                     if (obj is null) { obj = new GarmeTec.ChallengeSaveData(); ProtoReader.NoteObject(obj, reader); }
@@ -246,15 +235,15 @@ public sealed partial class DorvaLor : ProtoBuf.Meta.TypeModel {
             switch (num) {
                 case 1:
                     if (obj is null) { obj = new GarmeTec.ChallengeStatsData(); ProtoReader.NoteObject(obj, reader); }
-                    GarmeTec.ChallengeStatsData statsOwner = obj; if(statsOwner is null) {} else { 
-                    List<GarmeTec.CombatStatsData> statsList = statsOwner.CombatStatsData, originalStatsList = statsList;
-                    if(statsList is null) { statsList = new List<GarmeTec.CombatStatsData>(); }
-                    int fieldNumber = reader.FieldNumber;
-                    do {
-                        var tok = ProtoReader.StartSubItem(reader); GarmeTec.CombatStatsData stats = Read(default(GarmeTec.CombatStatsData), reader) ; ProtoReader.EndSubItem(tok, reader); statsList.Add(stats);
-                    } while (reader.TryReadFieldHeader(fieldNumber));
-                    object replacedStatsList = (statsList != originalStatsList) ? statsList : null;
-                    if (replacedStatsList is null) {} else { statsOwner.CombatStatsData = statsList; } }
+                    {
+                        List<GarmeTec.CombatStatsData> statsList = obj.CombatStatsData, originalStatsList = statsList;
+                        if(statsList is null) { statsList = new List<GarmeTec.CombatStatsData>(); }
+                        int fieldNumber = reader.FieldNumber;
+                        do {
+                            var tok = ProtoReader.StartSubItem(reader); GarmeTec.CombatStatsData stats = Read(default(GarmeTec.CombatStatsData), reader) ; ProtoReader.EndSubItem(tok, reader); statsList.Add(stats);
+                        } while (reader.TryReadFieldHeader(fieldNumber));
+                        if (statsList != originalStatsList) { obj.CombatStatsData = statsList; }
+                    }
                     continue;
                 default:
                     if (obj is null) { obj = new GarmeTec.ChallengeStatsData(); ProtoReader.NoteObject(obj, reader); }
